@@ -1,0 +1,387 @@
+using System;
+using System.ComponentModel;
+using System.Drawing;
+using System.Windows.Forms;
+using System.Xml;
+
+namespace SplitScreenTool
+{
+    public partial class SetupForm : Form
+    {
+        /// <summary>
+        /// 构造函数
+        /// </summary>
+        public SetupForm()
+        {
+            // init fills the editors, so it has to run after InitializeComponent has created them.
+            InitializeComponent();
+            init();
+        }
+
+        /// <summary>
+        /// 初始化
+        /// </summary>
+        private void init()
+        {
+            try
+            {
+                XmlDocument xmldoc = new XmlDocument();
+                xmldoc.XmlResolver = null;
+                // A missing or malformed file throws here, and the outer catch then fills every
+                // group with defaults. XmlResolver is set to null first so that nothing outside
+                // this file is fetched during Load.
+                xmldoc.Load("d:\\setup.xml");
+                XmlElement rootNode = xmldoc.DocumentElement;
+                XmlNodeList nodes = rootNode.GetElementsByTagName("color");
+
+                // Only the first element named "color" is read, at any depth under the root. If it
+                // is absent, only the colour group falls back to defaults. The other groups are
+                // still read from the file.
+                if (nodes != null && nodes.Count > 0)
+                {
+                    try
+                    {
+                        // GetAttribute gives an empty string for a missing attribute rather than
+                        // throwing, so that field is left blank instead of reaching the catch.
+                        string strPicture = ((XmlElement)nodes[0]).GetAttribute("picture");
+                        // The value is the signed ARGB integer text that BtnSave_Click writes.
+                        CPPciture.EditValue = strPicture;
+                        string strVideo = ((XmlElement)nodes[0]).GetAttribute("video");
+                        CPVideo.EditValue = strVideo;
+                        string strMusic = ((XmlElement)nodes[0]).GetAttribute("music");
+                        CPMusic.EditValue = strMusic;
+                        string strCaption = ((XmlElement)nodes[0]).GetAttribute("caption");
+                        CPCaption.EditValue = strCaption;
+
+                    }
+                    catch (Exception ex)
+                    {
+                        GetDefaultColorValue();
+                    }
+                }
+                else
+                {
+                    GetDefaultColorValue();
+                }
+
+                // Each group is found and defaulted on its own, so the file may hold any subset of
+                // color, area, min_area and step.
+                XmlNodeList nodes1 = rootNode.GetElementsByTagName("area");
+                if (nodes1 != null && nodes1.Count > 0)
+                {
+                    try
+                    {
+                        // A blank width or height here is written back as the default on the next
+                        // save.
+                        TPictureOriginalWidth.Text = ((XmlElement)nodes1[0]).GetAttribute("p_w");
+                        TPictureOriginalHeight.Text = ((XmlElement)nodes1[0]).GetAttribute("p_h");
+                        TVideoOriginalWidth.Text = ((XmlElement)nodes1[0]).GetAttribute("v_w");
+                        TVideoOriginalHeight.Text = ((XmlElement)nodes1[0]).GetAttribute("v_h");
+                        TMusicOriginalWidth.Text = ((XmlElement)nodes1[0]).GetAttribute("m_w");
+                        TMusicOriginalHeight.Text = ((XmlElement)nodes1[0]).GetAttribute("m_h");
+                        TCaptionOriginalWight.Text = ((XmlElement)nodes1[0]).GetAttribute("c_w");
+                        TCaptionOriginalHeight.Text = ((XmlElement)nodes1[0]).GetAttribute("c_h");
+                    }
+                    catch (Exception ex)
+                    {
+                        GetDefaultAreaValue();
+                    }
+
+                }
+                else
+                {
+                    GetDefaultAreaValue();
+                }
+
+                // The attribute names repeat those under "area". Only the element name tells the
+                // two groups apart.
+                XmlNodeList nodes2 = rootNode.GetElementsByTagName("min_area");
+                if (nodes2 != null && nodes2.Count > 0)
+                {
+                    try
+                    {
+                        TPictureMinWidth.Text = ((XmlElement)nodes2[0]).GetAttribute("p_w");
+                        TPictureMinHeight.Text = ((XmlElement)nodes2[0]).GetAttribute("p_h");
+                        TVideoMinWidth.Text = ((XmlElement)nodes2[0]).GetAttribute("v_w");
+                        TVideoMinHeight.Text = ((XmlElement)nodes2[0]).GetAttribute("v_h");
+                        TMusicMinWidth.Text = ((XmlElement)nodes2[0]).GetAttribute("m_w");
+                        TMusicMinHeight.Text = ((XmlElement)nodes2[0]).GetAttribute("m_h");
+                        TCaptionMinWidth.Text = ((XmlElement)nodes2[0]).GetAttribute("c_w");
+                        TCaptionMinHeight.Text = ((XmlElement)nodes2[0]).GetAttribute("c_h");
+                    }
+                    catch (Exception ex)
+                    {
+                        GetDefaultMinAreaValue();
+                    }
+                }
+                else
+                {
+                    GetDefaultMinAreaValue();
+                }
+
+                // The element names and attribute names must match the ones BtnSave_Click writes,
+                // or a saved file will load as defaults.
+                XmlNodeList nodes3 = rootNode.GetElementsByTagName("step");
+                if (nodes3 != null && nodes3.Count > 0)
+                {
+                    try
+                    {
+                        TStepWidth.Text = ((XmlElement)nodes3[0]).GetAttribute("width");
+                        TStepHeight.Text = ((XmlElement)nodes3[0]).GetAttribute("height");
+                        TStepControlWidth.Text = ((XmlElement)nodes3[0]).GetAttribute("control_width");
+                        TStepControlHeight.Text = ((XmlElement)nodes3[0]).GetAttribute("control_height");
+                    }
+                    catch (Exception ex)
+                    {
+                        GetDefaultStepValue();
+                    }
+                }
+                else
+                {
+                    GetDefaultStepValue();
+                }
+            }
+            catch (Exception ex)
+            {
+                // This resets all four groups, including any that were already read, so a failure
+                // part way through never leaves a mix of file and default values.
+                GetDefaultValue();
+            }
+            
+        }
+
+        private void GetPathDefault()
+        {
+            //轮播放文件夹
+            FolderBrowserDialog FBDialog = new FolderBrowserDialog();
+            if (Common.mIsEnglish)
+            {
+                FBDialog.Description = "Choose Folder";
+            }
+            else
+            {
+                FBDialog.Description = "请选择文件夹";
+            }
+            //选择路径
+            FBDialog.SelectedPath = Common.mPlayListPath;
+            if (FBDialog.ShowDialog() == DialogResult.OK)
+            {
+            }
+        }
+
+        /// <summary>
+        /// 获取默认步长值
+        /// </summary>
+        private void GetDefaultStepValue()
+        {
+            // All four steps default to 20, matching the blank-field fallback in BtnSave_Click.
+            TStepWidth.Text = 20.ToString();
+            TStepHeight.Text = 20.ToString();
+            TStepControlWidth.Text = 20.ToString();
+            TStepControlHeight.Text = 20.ToString();
+
+        }
+
+        /// <summary>
+        /// 获取默认最小区域
+        /// </summary>
+        private void GetDefaultMinAreaValue()
+        {
+            // Widths default to 10 and heights to 5. BtnSave_Click uses the same numbers for blank
+            // fields.
+            TPictureMinWidth.Text = 10.ToString();
+            TPictureMinHeight.Text = 5.ToString();
+            TVideoMinWidth.Text = 10.ToString();
+            TVideoMinHeight.Text = 5.ToString();
+            TMusicMinWidth.Text = 10.ToString();
+            TMusicMinHeight.Text = 5.ToString();
+            TCaptionMinWidth.Text = 10.ToString();
+            TCaptionMinHeight.Text = 5.ToString();
+
+        }
+
+        /// <summary>
+        /// 获取默认区域值
+        /// </summary>
+        private void GetDefaultAreaValue()
+        {
+            // Widths default to 300 and heights to 200. BtnSave_Click uses the same numbers for
+            // blank fields.
+            TPictureOriginalWidth.Text = 300.ToString();
+            TPictureOriginalHeight.Text = 200.ToString();
+            TVideoOriginalWidth.Text = 300.ToString();
+            TVideoOriginalHeight.Text = 200.ToString();
+            TMusicOriginalWidth.Text = 300.ToString();
+            TMusicOriginalHeight.Text = 200.ToString();
+            TCaptionOriginalWight.Text = 300.ToString();
+            TCaptionOriginalHeight.Text = 200.ToString();
+        }
+
+        /// <summary>
+        /// 获取默认颜色值
+        /// </summary>
+        private void GetDefaultColorValue()
+        {
+            // These strings must stay equal to the null fallbacks in BtnSave_Click. Otherwise
+            // Reset and an empty picker would save different colours.
+            CPPciture.EditValue = "-16711681";
+            CPVideo.EditValue = "-31";
+            CPMusic.EditValue = "-8323200";
+            CPCaption.EditValue = "-16129";
+        }
+
+        /// <summary>
+        /// The four groups touch separate controls, so the order of these calls does not matter.
+        /// </summary>
+        private void GetDefaultValue()
+        {
+            GetDefaultColorValue();
+            GetDefaultAreaValue();
+            GetDefaultMinAreaValue();
+            GetDefaultStepValue();
+        }
+
+        /// <summary>
+        /// 保存设置
+        /// </summary>
+        /// <param name="sender"></param>
+        /// <param name="e"></param>
+        private void BtnSave_Click(object sender, EventArgs e)
+        {
+            XmlDocument xmldoc = new XmlDocument();
+            // A new document is built each time, so the saved file holds only what this method
+            // appends.
+            XmlDeclaration xmldecl = xmldoc.CreateXmlDeclaration("1.0", "utf-8", null);
+            xmldoc.AppendChild(xmldecl);
+            XmlElement rootNode = xmldoc.CreateElement("config");
+            xmldoc.AppendChild(rootNode);
+
+            XmlElement colorRootNode;
+            // Each group has its own try. If one throws before AppendChild, that element is left
+            // out of the file, and the next load gives that group its defaults.
+            try
+            {
+                //颜色参数
+                colorRootNode = xmldoc.CreateElement("color");//创建一个<node>节点
+                // ToArgb returns a signed int. Any colour with alpha 255 sets the top bit, so
+                // opaque colours are stored as negative numbers.
+                colorRootNode.SetAttribute("picture", CPPciture.EditValue == null ? "-16711681" : ((Color)CPPciture.EditValue).ToArgb().ToString()); //设置该节点picture属性
+                colorRootNode.SetAttribute("video", CPVideo.EditValue == null ? "-31" : ((Color)CPVideo.EditValue).ToArgb().ToString()); //设置该节点video属性
+                colorRootNode.SetAttribute("music", CPMusic.EditValue == null ? "-8323200" : ((Color)CPMusic.EditValue).ToArgb().ToString()); //设置该节点music属性
+                colorRootNode.SetAttribute("caption", CPCaption.EditValue == null ? "-16129" : ((Color)CPCaption.EditValue).ToArgb().ToString()); //设置该节点caption属性
+                rootNode.AppendChild(colorRootNode);
+            }
+            catch (Exception ex)
+            {
+            }
+           
+
+            XmlElement areaRootNode;
+            try
+            {
+                //常规区域
+                areaRootNode = xmldoc.CreateElement("area");//创建一个<node>节点
+                // TrimEnd with an empty array strips trailing white space. Empty text writes the
+                // default. The text is not checked as a number, so it is stored as typed.
+                areaRootNode.SetAttribute("p_w", string.IsNullOrEmpty(TPictureOriginalWidth.Text) ? 300.ToString() : TPictureOriginalWidth.Text.TrimEnd(new char[0])); //设置该节点 p_w属性
+                areaRootNode.SetAttribute("p_h", string.IsNullOrEmpty(TPictureOriginalHeight.Text) ? 200.ToString(): TPictureOriginalHeight.Text.TrimEnd(new char[0])); //设置该节点p_h属性
+                areaRootNode.SetAttribute("v_w", string.IsNullOrEmpty(TVideoOriginalWidth.Text) ? 300.ToString() : TVideoOriginalWidth.Text.TrimEnd(new char[0])); //设置该节点 v_w属性
+                areaRootNode.SetAttribute("v_h", string.IsNullOrEmpty(TVideoOriginalHeight.Text) ? 200.ToString() : TVideoOriginalHeight.Text.TrimEnd(new char[0])); //设置该节点v_h属性
+                areaRootNode.SetAttribute("m_w", string.IsNullOrEmpty(TMusicOriginalWidth.Text) ? 300.ToString() : TMusicOriginalWidth.Text.TrimEnd(new char[0])); //设置该节点m_w属性
+                areaRootNode.SetAttribute("m_h", string.IsNullOrEmpty(TMusicOriginalHeight.Text) ? 200.ToString() : TMusicOriginalHeight.Text.TrimEnd(new char[0])); //设置该节点m_h属性
+                areaRootNode.SetAttribute("c_w", string.IsNullOrEmpty(TCaptionOriginalWight.Text) ? 300.ToString() : TCaptionOriginalWight.Text.TrimEnd(new char[0])); //设置该节点c_w属性
+                areaRootNode.SetAttribute("c_h", string.IsNullOrEmpty(TCaptionOriginalHeight.Text) ? 200.ToString() : TCaptionOriginalHeight.Text.TrimEnd(new char[0])); //设置该节点c_h属性
+                rootNode.AppendChild(areaRootNode);
+
+            }
+            catch (Exception ex)
+            {
+            }
+           
+            XmlElement areaMinRootNode;
+            try {
+                //最小区域
+                areaMinRootNode = xmldoc.CreateElement("min_area");//创建一个<node>节点
+                areaMinRootNode.SetAttribute("p_w", string.IsNullOrEmpty(TPictureMinWidth.Text) ? 10.ToString() : TPictureMinWidth.Text.TrimEnd(new char[0])); //设置该节点 p_w属性
+                areaMinRootNode.SetAttribute("p_h", string.IsNullOrEmpty(TPictureMinHeight.Text) ? 5.ToString() : TPictureMinHeight.Text.TrimEnd(new char[0])); //设置该节点p_h属性
+                areaMinRootNode.SetAttribute("v_w", string.IsNullOrEmpty(TVideoMinWidth.Text) ? 10.ToString() : TVideoMinWidth.Text.TrimEnd(new char[0])); //设置该节点 v_w属性
+                areaMinRootNode.SetAttribute("v_h", string.IsNullOrEmpty(TVideoMinHeight.Text) ? 5.ToString() : TVideoMinHeight.Text.TrimEnd(new char[0])); //设置该节点v_h属性
+                areaMinRootNode.SetAttribute("m_w", string.IsNullOrEmpty(TMusicMinWidth.Text) ? 10.ToString() : TMusicMinWidth.Text.TrimEnd(new char[0])); //设置该节点m_w属性
+                areaMinRootNode.SetAttribute("m_h", string.IsNullOrEmpty(TMusicMinHeight.Text) ? 5.ToString() : TMusicMinHeight.Text.TrimEnd(new char[0])); //设置该节点m_h属性
+                areaMinRootNode.SetAttribute("c_w", string.IsNullOrEmpty(TCaptionMinWidth.Text) ? 10.ToString() : TCaptionMinWidth.Text.TrimEnd(new char[0])); //设置该节点c_w属性
+                areaMinRootNode.SetAttribute("c_h", string.IsNullOrEmpty(TCaptionMinHeight.Text) ? 5.ToString() : TCaptionMinHeight.Text.TrimEnd(new char[0])); //设置该节点c_h属性
+                rootNode.AppendChild(areaMinRootNode);
+
+            }
+            catch (Exception ex)
+            {
+            }
+           
+
+            XmlElement stepRootNode;
+            try
+            {
+                //步长设置
+                stepRootNode = xmldoc.CreateElement("step");//创建一个<node>节点
+                stepRootNode.SetAttribute("width", string.IsNullOrEmpty(TStepWidth.Text)? 20.ToString(): TStepWidth.Text.TrimEnd(new char[0])); //设置该节点width属性
+                stepRootNode.SetAttribute("height", string.IsNullOrEmpty(TStepHeight.Text) ? 20.ToString() : TStepHeight.Text.TrimEnd(new char[0])); //设置该节点height属性
+                stepRootNode.SetAttribute("control_width", string.IsNullOrEmpty(TStepControlWidth.Text) ? 20.ToString() : TStepControlWidth.Text.TrimEnd(new char[0])); //设置该节点control_width属性
+                stepRootNode.SetAttribute("control_height", string.IsNullOrEmpty(TStepControlHeight.Text) ? 20.ToString() : TStepControlHeight.Text.TrimEnd(new char[0])); //设置该节点control_height属性
+                rootNode.AppendChild(stepRootNode);
+            }
+            catch (Exception ex)
+            {
+            }
+
+            try
+            {
+                // This overwrites the same file that init reads. The success message only appears
+                // after Save returns. On failure the message carries the exception text and the
+                // form stays open.
+                xmldoc.Save("d:\\setup.xml");
+                Console.Write(xmldoc.OuterXml);
+
+                if (Common.mIsEnglish)
+                {
+                    MessageBox.Show("Save Success！");
+                }
+                else
+                {
+                    MessageBox.Show("保存设置成功！");
+                }
+            }
+            catch (Exception ex)
+            {
+                if (Common.mIsEnglish)
+                {
+                    MessageBox.Show("Save Failed！ " + ex.Message);
+                }
+                else
+                {
+                    MessageBox.Show("保存设置失败！ " + ex.Message);
+                }
+            }
+        }
+
+        /// <summary>
+        /// 重置
+        /// </summary>
+        /// <param name="sender"></param>
+        /// <param name="e"></param>
+        private void BtnReset_Click(object sender, EventArgs e)
+        {
+            // This only changes the fields on screen. Nothing is written until Save is pressed.
+            GetDefaultValue();
+        }
+
+        /// <summary>
+        /// 关闭
+        /// </summary>
+        /// <param name="sender"></param>
+        /// <param name="e"></param>
+        private void BtnClose_Click(object sender, EventArgs e)
+        {
+            this.Close();
+        }
+    }
+}
