@@ -13,6 +13,28 @@ namespace SplitScreenTool
         #region 鼠标事件
 
         /// <summary>
+        /// 鼠标在分区上的位置：边、角或中间（拖动）
+        /// </summary>
+        private enum EnumMousePointPosition
+        {
+            MouseSizeNone,
+            MouseDrag,
+            MouseSizeTop,
+            MouseSizeBottom,
+            MouseSizeLeft,
+            MouseSizeRight,
+            MouseSizeTopLeft,
+            MouseSizeTopRight,
+            MouseSizeBottomLeft,
+            MouseSizeBottomRight
+        }
+
+        private EnumMousePointPosition m_MousePointPosition;
+        private Point p;
+        private Point p1;
+        private Random mRandom;
+
+        /// <summary>
         /// 界面鼠标按下事件（切换选择控制器）
         /// </summary>
         private void MyMouseDown(object sender, System.Windows.Forms.MouseEventArgs e)

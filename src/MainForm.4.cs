@@ -5,6 +5,7 @@ using System.Drawing;
 using System.Windows.Forms;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
+using SplitScreenTool.forms;
 using SplitScreenTool.model;
 using SplitScreenTool.user_control;
 using DevExpress.XtraEditors.Repository;
