@@ -133,7 +133,7 @@ namespace SplitScreenTool
             int innerId = 1;
             pm.InnerId = innerId;
             // Scene ids have the form "listId_innerId", for example "4_1". Clip tables are found
-            // by the name "media_" + this id.
+            // by the media ids of the scene's areas, which start with this id and "_".
             pm.Id = lm.Id + "_" + innerId;
             pm.DisplayName = "场景 " + pm.Id;
             CBProgram.Properties.Items.Add(pm);
@@ -219,9 +219,9 @@ namespace SplitScreenTool
                 {
                     for (int j = 0; j < mClipsDataTableList.Count; j++)
                     {
-                        // Clip tables are tied to a scene only through the name "media_" + scene
-                        // id.
-                        if (mClipsDataTableList[j].TableName.Equals("media_" + mProgramList[i].Id))
+                        // Clip tables are tied to a scene only through their name, the media id
+                        // of their area, which starts with the scene id and "_".
+                        if (mClipsDataTableList[j].TableName.StartsWith(mProgramList[i].Id + "_"))
                         {
                             mClipsDataTableList.RemoveAt(j);
                             // Steps back after RemoveAt so the item that moved into this slot is
@@ -229,6 +229,7 @@ namespace SplitScreenTool
                             j--;
                         }
                     }
+                    mMediaList.RemoveAll(media => media.ProgramId == mProgramList[i].Id);
                     mProgramList.RemoveAt(i);
                     // Same step back as above, so the next scene in the list is not skipped.
                     i--;
@@ -423,7 +424,9 @@ namespace SplitScreenTool
                 errorProvider1.SetError(TimerStart, "开始时间大于结束时间！");
                 return;
             }
-            if (!mSwitchPlayList)
+            // While a list is being added, the editors are filled for the new list, so the list
+            // still selected keeps its own time.
+            if (!mSwitchPlayList && !mCreateNewPlayList)
             {
                 // Stored in "HH:mm:ss" form whatever format the editor returns.
                 currentList.StartTime = DateTime.Parse(TimerStart.EditValue.ToString()).ToString("HH:mm:ss");
@@ -444,7 +447,7 @@ namespace SplitScreenTool
                 errorProvider1.SetError(TimerEnd, "结束时间小于开始时间！");
                 return;
             }
-            if (!mSwitchPlayList)
+            if (!mSwitchPlayList && !mCreateNewPlayList)
             {
                 currentList.EndTime = DateTime.Parse(TimerEnd.EditValue.ToString()).ToString("HH:mm:ss");
             }

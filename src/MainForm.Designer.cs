@@ -474,6 +474,7 @@ namespace SplitScreenTool
             "Date",
             "Week",
             "Month"});
+            this.ComPlayModel.SelectedIndex = 0;
             this.ComPlayModel.Size = new System.Drawing.Size(120, 22);
             this.ComPlayModel.TabIndex = 3;
             this.ComPlayModel.SelectedIndexChanged += new System.EventHandler(this.ComPlayModel_SelectedIndexChanged);

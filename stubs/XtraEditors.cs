@@ -186,7 +186,7 @@ namespace DevExpress.XtraEditors
                 popupList.Items.Add(Properties.Items[i].Value, Properties.Items[i].CheckState);
             }
             Panel panel = new Panel();
-            panel.Size = new Size(Math.Max(Width, 120), Math.Min(popupList.ItemHeight * popupList.Items.Count + 8, 240));
+            panel.Size = new Size(Math.Max(Width, 120), Math.Min((popupList.ItemHeight + 6) * popupList.Items.Count + 8, 280));
             panel.Controls.Add(popupList);
             if (Properties.ShowButtons)
             {
@@ -211,6 +211,8 @@ namespace DevExpress.XtraEditors
             ToolStripControlHost host = new ToolStripControlHost(panel);
             host.Margin = Padding.Empty;
             host.Padding = Padding.Empty;
+            host.AutoSize = false;
+            host.Size = panel.Size;
             popup.Items.Add(host);
             popup.Closed += PopupClosed;
             popup.Show(this, new Point(0, Height));

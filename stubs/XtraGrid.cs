@@ -52,12 +52,13 @@ namespace DevExpress.XtraGrid
             mainView.FitColumns();
         }
 
-        protected override void OnCurrentCellDirtyStateChanged(EventArgs e)
+        protected override void OnCellContentClick(DataGridViewCellEventArgs e)
         {
-            base.OnCurrentCellDirtyStateChanged(e);
-            if (IsCurrentCellDirty && CurrentCell is DataGridViewCheckBoxCell)
+            base.OnCellContentClick(e);
+            // A click on a check box commits it at once, so that CheckedChanged comes with the click.
+            if (CurrentCell is DataGridViewCheckBoxCell && IsCurrentCellInEditMode)
             {
-                CommitEdit(DataGridViewDataErrorContexts.Commit);
+                EndEdit();
             }
         }
 
