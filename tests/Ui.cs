@@ -1,7 +1,10 @@
 using System;
+using System.Drawing;
 using System.IO;
+using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
+using SplitScreenTool.user_control;
 using Xunit;
 
 [assembly: CollectionBehavior(DisableTestParallelization = true)]
@@ -65,31 +68,96 @@ namespace SplitScreenTool.Tests
             return path;
         }
 
+        protected string WriteImage(string name, Color color)
+        {
+            string path = Path.Combine(Folder, name);
+            using (Bitmap bitmap = new Bitmap(8, 8))
+            {
+                using (Graphics graphics = Graphics.FromImage(bitmap)) graphics.Clear(color);
+                bitmap.Save(path, System.Drawing.Imaging.ImageFormat.Png);
+            }
+            return path;
+        }
+
+        /// <summary>
+        /// Adds an area with the given add button and, when files are named, picks them with
+        /// the area's open-file button from the test's folder.
+        /// </summary>
+        protected SplitAreaControl AddArea(MainForm main, string addButton, params string[] files)
+        {
+            SplitAreaControl[] before = Areas(main);
+            Click(main, addButton);
+            SplitAreaControl area = Areas(main).Except(before).Single();
+            if (files.Length > 0)
+            {
+                AnswerNextDialog("Open", files);
+                Click(area, "BtnOpenFile");
+            }
+            return area;
+        }
+
+        protected SplitAreaControl[] Areas(MainForm main)
+        {
+            return Get<Panel>(main, "PnlContent").Controls.OfType<SplitAreaControl>().ToArray();
+        }
+
         /// <summary>
         /// Answers the next modal dialog by clicking its button whose text holds the given word,
-        /// so that a test never waits on a dialog it did not close itself.
+        /// after choosing the given files, if any, in its file list; so a test never waits on a
+        /// dialog it did not close itself.
         /// </summary>
-        protected void AnswerNextDialog(string word)
+        protected void AnswerNextDialog(string word, params string[] files)
         {
             Timer timer = new Timer();
             timer.Interval = 100;
+            int ticks = 0;
             timer.Tick += delegate
             {
                 foreach (Form open in Application.OpenForms)
                 {
                     if (!open.Modal) continue;
-                    foreach (Control control in open.Controls)
+                    Button button = null;
+                    ComboBox fileName = null;
+                    int chosen = 0;
+                    foreach (Control control in AllControls(open))
                     {
-                        if (control is Button && control.Text.Replace("&", "").Contains(word))
+                        if (control is ComboBox && ((ComboBox)control).DropDownStyle == ComboBoxStyle.DropDown) fileName = (ComboBox)control;
+                        if (control is ListView)
                         {
-                            timer.Stop();
-                            ((Button)control).PerformClick();
-                            return;
+                            foreach (ListViewItem item in ((ListView)control).Items)
+                            {
+                                item.Selected = System.Array.IndexOf(files, item.Text) >= 0;
+                                if (item.Selected) chosen++;
+                            }
                         }
+                        if (control is Button && control.Text.Replace("&", "").Contains(word)) button = (Button)control;
                     }
+                    if (button == null) continue;
+                    if (chosen < files.Length)
+                    {
+                        // The dialog opens where the last one was left: it is sent to the test's folder.
+                        fileName.Text = Environment.CurrentDirectory;
+                        button.PerformClick();
+                        return;
+                    }
+                    // The file list makes thumbnails of pictures on a thread of its own; it is
+                    // given time to finish before the dialog closes.
+                    if (++ticks < 10) return;
+                    timer.Stop();
+                    button.PerformClick();
+                    return;
                 }
             };
             timer.Start();
+        }
+
+        private static System.Collections.Generic.IEnumerable<Control> AllControls(Control parent)
+        {
+            foreach (Control control in parent.Controls)
+            {
+                yield return control;
+                foreach (Control child in AllControls(control)) yield return child;
+            }
         }
 
         public void Dispose()
