@@ -111,6 +111,7 @@ namespace SplitScreenTool.Tests
             Timer timer = new Timer();
             timer.Interval = 100;
             int ticks = 0;
+            int waited = 0;
             timer.Tick += delegate
             {
                 foreach (Form open in Application.OpenForms)
@@ -133,6 +134,13 @@ namespace SplitScreenTool.Tests
                         if (control is Button && control.Text.Replace("&", "").Contains(word)) button = (Button)control;
                     }
                     if (button == null) continue;
+                    if (++waited > 100)
+                    {
+                        // A dialog that can't be answered is closed, so the test fails instead of waiting.
+                        timer.Stop();
+                        open.Close();
+                        return;
+                    }
                     if (chosen < files.Length)
                     {
                         // The dialog opens where the last one was left: it is sent to the test's folder.
