@@ -20,6 +20,7 @@ namespace SplitScreenTool.Tests
     {
         private const BindingFlags ALL = BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Static;
         protected readonly string Folder;
+        private readonly System.Collections.Generic.HashSet<Form> answered = new System.Collections.Generic.HashSet<Form>();
         private Form form;
 
         protected Ui()
@@ -102,9 +103,9 @@ namespace SplitScreenTool.Tests
         }
 
         /// <summary>
-        /// Answers the next modal dialog by clicking its button whose text holds the given word,
-        /// after choosing the given files, if any, in its file list; so a test never waits on a
-        /// dialog it did not close itself.
+        /// Answers the next modal dialog that no other call answers by clicking its button whose
+        /// text holds the given word, after choosing the given files, if any, in its file list; so
+        /// a test never waits on a dialog it did not close itself.
         /// </summary>
         protected void AnswerNextDialog(string word, params string[] files)
         {
@@ -116,7 +117,7 @@ namespace SplitScreenTool.Tests
             {
                 foreach (Form open in Application.OpenForms)
                 {
-                    if (!open.Modal) continue;
+                    if (!open.Modal || answered.Contains(open)) continue;
                     Button button = null;
                     ComboBox fileName = null;
                     int chosen = 0;
@@ -152,6 +153,7 @@ namespace SplitScreenTool.Tests
                     // given time to finish before the dialog closes.
                     if (++ticks < 10) return;
                     timer.Stop();
+                    answered.Add(open);
                     button.PerformClick();
                     return;
                 }
