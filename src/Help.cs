@@ -45,6 +45,7 @@ namespace SplitScreenTool
             TxtHelp.Name = "TxtHelp";
             TxtHelp.ReadOnly = true;
             TxtHelp.ScrollBars = ScrollBars.Vertical;
+            TxtHelp.TabStop = false;
             TxtHelp.Size = new Size(536, 300);
             TxtHelp.Text = Common.mIsEnglish ? HELP_TEXT : HELP_TEXT_CN;
             // 

@@ -22,6 +22,7 @@ namespace SplitScreenTool.forms
 
         private ComboBox CBProgram;
         private Panel PnlScreen;
+        private Button BtnClose;
 
         public PreviewForm()
         {
@@ -107,6 +108,7 @@ namespace SplitScreenTool.forms
         {
             CBProgram = new ComboBox();
             PnlScreen = new Panel();
+            BtnClose = new Button();
             SuspendLayout();
             // 
             // CBProgram
@@ -124,11 +126,20 @@ namespace SplitScreenTool.forms
             PnlScreen.Name = "PnlScreen";
             PnlScreen.Resize += ShowProgram;
             // 
+            // BtnClose
+            // 
+            BtnClose.DialogResult = DialogResult.Cancel;
+            BtnClose.Dock = DockStyle.Bottom;
+            BtnClose.Name = "BtnClose";
+            BtnClose.Text = Common.mIsEnglish ? "Close" : "关闭";
+            // 
             // PreviewForm
             // 
-            ClientSize = new Size(960, 570);
+            CancelButton = BtnClose;
+            ClientSize = new Size(960, 590);
             Controls.Add(PnlScreen);
             Controls.Add(CBProgram);
+            Controls.Add(BtnClose);
             Name = "PreviewForm";
             StartPosition = FormStartPosition.CenterParent;
             Text = Common.mIsEnglish ? "Preview" : "预览";
