@@ -248,6 +248,7 @@ namespace SplitScreenTool
             // 
             this.TAreaX.Location = new System.Drawing.Point(378, 22);
             this.TAreaX.Name = "TAreaX";
+            this.TAreaX.Properties.Mask.MaskType = DevExpress.XtraEditors.Mask.MaskType.Numeric;
             this.TAreaX.Size = new System.Drawing.Size(64, 22);
             this.TAreaX.TabIndex = 4;
             this.TAreaX.EditValueChanged += new System.EventHandler(this.TAreaX_EditValueChanged);
@@ -263,6 +264,7 @@ namespace SplitScreenTool
             // 
             this.TAreaY.Location = new System.Drawing.Point(470, 22);
             this.TAreaY.Name = "TAreaY";
+            this.TAreaY.Properties.Mask.MaskType = DevExpress.XtraEditors.Mask.MaskType.Numeric;
             this.TAreaY.Size = new System.Drawing.Size(64, 22);
             this.TAreaY.TabIndex = 5;
             this.TAreaY.EditValueChanged += new System.EventHandler(this.TAreaY_EditValueChanged);
@@ -278,6 +280,7 @@ namespace SplitScreenTool
             // 
             this.TAreaWidth.Location = new System.Drawing.Point(592, 22);
             this.TAreaWidth.Name = "TAreaWidth";
+            this.TAreaWidth.Properties.Mask.MaskType = DevExpress.XtraEditors.Mask.MaskType.Numeric;
             this.TAreaWidth.Size = new System.Drawing.Size(64, 22);
             this.TAreaWidth.TabIndex = 6;
             this.TAreaWidth.EditValueChanged += new System.EventHandler(this.TAreaWidth_EditValueChanged);
@@ -293,6 +296,7 @@ namespace SplitScreenTool
             // 
             this.TAreaHeight.Location = new System.Drawing.Point(718, 22);
             this.TAreaHeight.Name = "TAreaHeight";
+            this.TAreaHeight.Properties.Mask.MaskType = DevExpress.XtraEditors.Mask.MaskType.Numeric;
             this.TAreaHeight.Size = new System.Drawing.Size(64, 22);
             this.TAreaHeight.TabIndex = 7;
             this.TAreaHeight.EditValueChanged += new System.EventHandler(this.TAreaHeight_EditValueChanged);
@@ -308,6 +312,7 @@ namespace SplitScreenTool
             // 
             this.TWidth.Location = new System.Drawing.Point(64, 54);
             this.TWidth.Name = "TWidth";
+            this.TWidth.Properties.Mask.MaskType = DevExpress.XtraEditors.Mask.MaskType.Numeric;
             this.TWidth.Size = new System.Drawing.Size(64, 22);
             this.TWidth.TabIndex = 8;
             this.TWidth.EditValueChanged += new System.EventHandler(this.TWidth_EditValueChanged);
@@ -323,6 +328,7 @@ namespace SplitScreenTool
             // 
             this.THeight.Location = new System.Drawing.Point(146, 54);
             this.THeight.Name = "THeight";
+            this.THeight.Properties.Mask.MaskType = DevExpress.XtraEditors.Mask.MaskType.Numeric;
             this.THeight.Size = new System.Drawing.Size(64, 22);
             this.THeight.TabIndex = 9;
             this.THeight.EditValueChanged += new System.EventHandler(this.THeight_EditValueChanged);

@@ -35,6 +35,16 @@ namespace DevExpress.XtraEditors
             base.OnTextChanged(e);
             EditValueChanged?.Invoke(this, EventArgs.Empty);
         }
+
+        /// <summary>A numeric mask takes digits only.</summary>
+        protected override void OnKeyPress(KeyPressEventArgs e)
+        {
+            if (Properties.Mask.MaskType == DevExpress.XtraEditors.Mask.MaskType.Numeric && !char.IsDigit(e.KeyChar) && !char.IsControl(e.KeyChar))
+            {
+                e.Handled = true;
+            }
+            base.OnKeyPress(e);
+        }
     }
 
     /// <summary>
@@ -513,7 +523,8 @@ namespace DevExpress.XtraEditors.Mask
 
     public enum MaskType
     {
-        None
+        None,
+        Numeric
     }
 
     public class MaskProperties
