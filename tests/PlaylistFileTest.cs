@@ -64,7 +64,8 @@ namespace SplitScreenTool.Tests
             AnswerNextDialog("Open", "Playlist.xml");
             Click(main, "BtnOpen");
 
-            Assert.Equal("1920", Get<TextEdit>(main, "THeight").Text == "1080" ? Get<TextEdit>(main, "TWidth").Text : null);
+            Assert.Equal("1920", Get<TextEdit>(main, "TWidth").Text);
+            Assert.Equal("1080", Get<TextEdit>(main, "THeight").Text);
             ListModel list = (ListModel)Get<ComboBoxEdit>(main, "CBList").SelectedItem;
             Assert.Equal(new object[] { 1, "List_1", "00:00:00", "23:59:59", false, savedList.Day, null },
                 new object[] { list.Id, list.DisplayName, list.StartTime, list.EndTime, list.IsEveryDay, list.Day, list.Week });
