@@ -39,8 +39,10 @@ namespace SplitScreenTool
             }
             else if (!string.IsNullOrEmpty(lm.Day))
             {
-                ComPlayModel.SelectedIndex = 1;
+                // Must run before the mode index is set. Changing the index stores the date box's
+                // value in the list, which would overwrite its own date.
                 DtpModelValue.Value = DateTime.Parse(lm.Day);
+                ComPlayModel.SelectedIndex = 1;
             }
             else if (!string.IsNullOrEmpty(lm.Week))
             {
@@ -122,6 +124,7 @@ namespace SplitScreenTool
             lm.IsEveryDay = true;
             CBList.Properties.Items.Add(lm);
             CBList.SelectedItem = lm;
+            ComPlayModel.SelectedIndex = 0;
             ComPlayModel.Enabled = true;
             TimerStart.Enabled = true;
             TimerEnd.Enabled = true;
@@ -430,6 +433,8 @@ namespace SplitScreenTool
             {
                 // Stored in "HH:mm:ss" form whatever format the editor returns.
                 currentList.StartTime = DateTime.Parse(TimerStart.EditValue.ToString()).ToString("HH:mm:ss");
+                // The end box may hold a refused time that this start has just made valid.
+                currentList.EndTime = DateTime.Parse(TimerEnd.EditValue.ToString()).ToString("HH:mm:ss");
             }
         }
 
@@ -450,6 +455,7 @@ namespace SplitScreenTool
             if (!mSwitchPlayList && !mCreateNewPlayList)
             {
                 currentList.EndTime = DateTime.Parse(TimerEnd.EditValue.ToString()).ToString("HH:mm:ss");
+                currentList.StartTime = DateTime.Parse(TimerStart.EditValue.ToString()).ToString("HH:mm:ss");
             }
         }
         /// <summary>
@@ -693,6 +699,7 @@ namespace SplitScreenTool
                     addControl(control, false);
                 }
             }
+            RefreshButtonState();
         }
         #endregion
         #endregion

@@ -243,6 +243,8 @@ namespace SplitScreenTool
             this.CBList.EditValue = null;
             this.CBProgram.EditValue = null;
             this.CBProgram.Properties.Items.Clear();
+            this.ComPlayModel.SelectedIndex = 0;
+            this.errorProvider1.Clear();
 
             // The default schedule spans the whole day.
             this.TimerStart.Properties.Mask.EditMask = "HH:mm:ss";
@@ -641,6 +643,7 @@ namespace SplitScreenTool
                 // added again.
                 this.deleteControl(control);
                 this.PnlContent.Controls.Remove(control);
+                if (this.mCurrentSplitAreaControl == control) this.mCurrentSplitAreaControl = null;
                 this.RefreshButtonState();
             }
         }

@@ -71,6 +71,7 @@ namespace SplitScreenTool.Tests
             Assert.False(first.IsEveryDay);
 
             Click(main, "BtnAddList");
+            Assert.Equal(0, mode.SelectedIndex);
             mode.SelectedIndex = 3;
             Assert.Equal(12, days.Properties.Items.Count);
             days.Properties.Items[11].CheckState = CheckState.Checked;
@@ -83,6 +84,15 @@ namespace SplitScreenTool.Tests
             Get<ComboBoxEdit>(main, "CBList").SelectedIndex = 1;
             Assert.Equal(3, mode.SelectedIndex);
             Assert.Equal("十二月", days.EditValue);
+
+            // Switching lists keeps each list's own date.
+            mode.SelectedIndex = 1;
+            Click(main, "BtnAddList");
+            mode.SelectedIndex = 1;
+            Get<DateTimePicker>(main, "DtpModelValue").Value = new System.DateTime(2027, 8, 17);
+            Get<ComboBoxEdit>(main, "CBList").SelectedItem = first;
+            Get<ComboBoxEdit>(main, "CBList").SelectedIndex = 1;
+            Assert.Equal("2027-03-04", SelectedList(main).Day);
         }
 
         [Fact]
@@ -104,6 +114,15 @@ namespace SplitScreenTool.Tests
             Assert.Equal("12:30:00", SelectedList(main).EndTime);
             Assert.True(Get<Control>(main, "GPSlipArea").Enabled);
             Assert.True(Get<Control>(main, "BtnSave").Enabled);
+
+            // A pair repaired from the other box stores what both boxes show.
+            TimeEdit start = Get<TimeEdit>(main, "TimerStart");
+            start.EditValue = "13:00:00";
+            end.EditValue = "14:00:00";
+            Assert.Equal(new[] { "13:00:00", "14:00:00" }, new[] { SelectedList(main).StartTime, SelectedList(main).EndTime });
+            end.EditValue = "10:00:00";
+            start.EditValue = "09:00:00";
+            Assert.Equal(new[] { "09:00:00", "10:00:00" }, new[] { SelectedList(main).StartTime, SelectedList(main).EndTime });
         }
 
         [Fact]
@@ -126,6 +145,9 @@ namespace SplitScreenTool.Tests
             Assert.Equal("Program_1_2", scenes.Text);
             Assert.Empty(Areas(main));
             Assert.Null(canvas.BackgroundImage);
+            scenes.SelectedIndex = 0;
+            scenes.SelectedIndex = 1;
+            Assert.True(Get<Button>(main, "BtnAddVideo").Enabled);
             AddArea(main, "BtnAddCaption");
 
             scenes.SelectedIndex = 0;
@@ -149,8 +171,14 @@ namespace SplitScreenTool.Tests
             MainForm main = Start();
             Click(main, "BtnNewList");
             AddArea(main, "BtnAddImage");
+            ComboBoxEdit mode = Get<ComboBoxEdit>(main, "ComPlayModel");
+            TimeEdit end = Get<TimeEdit>(main, "TimerEnd");
+            mode.SelectedIndex = 2;
+            end.EditValue = "00:00:00";
             AnswerNextDialog("Yes");
             Click(main, "BtnGiveup");
+            Assert.Equal(0, mode.SelectedIndex);
+            Assert.Equal("", Get<DXErrorProvider>(main, "errorProvider1").GetError(end));
             Assert.Empty(Areas(main));
             Assert.Equal(0, Get<ComboBoxEdit>(main, "CBList").Properties.Items.Count);
             Assert.Empty(Get<List<MediaModel>>(main, "mMediaList"));

@@ -38,6 +38,14 @@ namespace SplitScreenTool.Tests
             Assert.Equal(new[] { "c.mp4" }, Names(Get<DataTable>(main, "mCurrentClipDataTable")));
             Assert.False(view.Columns[1].Visible);
             Assert.Equal(2, Get<System.Collections.Generic.List<DataTable>>(main, "mClipsDataTableList").Count);
+
+            // Once the selected area is closed none is current, and Media Add does nothing.
+            Raise(video, "OnMouseDown", new MouseEventArgs(MouseButtons.Left, 1, 150, 100, 0));
+            Raise(video, "OnMouseUp", new MouseEventArgs(MouseButtons.Left, 1, 150, 100, 0));
+            Assert.True(Get<Button>(main, "BtnAddMedia").Enabled);
+            Click(video, "BtnClose");
+            Click(main, "BtnAddMedia");
+            Assert.Null(Get<SplitAreaControl>(main, "mCurrentSplitAreaControl"));
         }
 
         [Fact]
