@@ -125,6 +125,7 @@ namespace SplitScreenTool
             CBList.Properties.Items.Add(lm);
             CBList.SelectedItem = lm;
             ComPlayModel.SelectedIndex = 0;
+            CklModelValue.EditValue = "";
             ComPlayModel.Enabled = true;
             TimerStart.Enabled = true;
             TimerEnd.Enabled = true;

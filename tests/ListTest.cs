@@ -72,6 +72,7 @@ namespace SplitScreenTool.Tests
 
             Click(main, "BtnAddList");
             Assert.Equal(0, mode.SelectedIndex);
+            Assert.Equal("", days.EditValue);
             mode.SelectedIndex = 3;
             Assert.Equal(12, days.Properties.Items.Count);
             days.Properties.Items[11].CheckState = CheckState.Checked;
