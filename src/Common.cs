@@ -218,8 +218,9 @@ namespace SplitScreenTool
                 if (!string.IsNullOrEmpty(currentProgram.Type))
                 {
                     // The "+" form is removed first so an entry after the first takes its
-                    // separator with it; removing V from "P+V" gives "P".
-                    currentProgram.Type = currentProgram.Type.Replace("+" + media.Type, "").Replace(media.Type.ToString(), "");
+                    // separator with it; removing V from "P+V" gives "P". The first entry leaves
+                    // the "+" after it, which is trimmed, so removing V from "V+P" gives "P".
+                    currentProgram.Type = currentProgram.Type.Replace("+" + media.Type, "").Replace(media.Type.ToString(), "").TrimStart('+');
                 }
             }
             else
@@ -464,9 +465,9 @@ namespace SplitScreenTool
         /// <param name="formType"></param>
         public static void SetLang(string lang, Control form, System.Type formType)
         {
-            // This changes the UI culture for the calling thread only, and the lang argument plays
-            // no part in the choice.
-            Thread.CurrentThread.CurrentUICulture = new CultureInfo("en-GB");
+            // This changes the UI culture for the calling thread only, to the culture named by
+            // lang.
+            Thread.CurrentThread.CurrentUICulture = new CultureInfo(lang);
             // With a null form, only the culture changes.
             if (form != null)
             {

@@ -688,6 +688,7 @@ namespace SplitScreenTool
             else if (this.TWidth.Text.StartsWith("-"))
             {
                 this.TWidth.Text = "";
+                return;
             }
             else if (int.Parse(this.TWidth.Text.Trim()) < 100)
             {
@@ -703,6 +704,7 @@ namespace SplitScreenTool
             else if (this.THeight.Text.StartsWith("-"))
             {
                 this.THeight.Text = "";
+                return;
             }
             else if (int.Parse(this.THeight.Text.Trim()) < 100)
             {
@@ -737,6 +739,7 @@ namespace SplitScreenTool
             else if (this.THeight.Text.StartsWith("-"))
             {
                 this.THeight.Text = "";
+                return;
             }
             else if (int.Parse(this.THeight.Text.Trim()) < 100)
             {
@@ -750,6 +753,7 @@ namespace SplitScreenTool
             else if (this.TWidth.Text.StartsWith("-"))
             {
                 this.TWidth.Text = "";
+                return;
             }
             else if (int.Parse(this.TWidth.Text.Trim()) < 100)
             {

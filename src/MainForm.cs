@@ -100,10 +100,10 @@ namespace SplitScreenTool
             }
             // This must be set before RunWorkerAsync, because ProgessChanged divides by
             // mPercentValue and CompleteWork resets it to 0.
-            this.mPercentValue = 10;
+            this.mPercentValue = this.mCopyFils.Count;
             this.PNMessage.Visible = true;
             // The worker reports the file index, not a percentage, so the bar's maximum is the
-            // file count. With 40 files, index 25 puts the bar at 25 of 40.
+            // file count. With 40 files, index 25 puts the bar at 26 of 40.
             this.progressBar1.Maximum = this.mCopyFils.Count;
             this.copyWorker.RunWorkerAsync(); 
         }
@@ -117,8 +117,9 @@ namespace SplitScreenTool
         }
         public void ProgessChanged(object sender, ProgressChangedEventArgs e) 
         {
-            this.progressBar1.Value = e.ProgressPercentage;
-            int value = e.ProgressPercentage / this.mPercentValue;
+            // The index is 0-based, so the last file fills the bar and gives 100%.
+            this.progressBar1.Value = e.ProgressPercentage + 1;
+            int value = (e.ProgressPercentage + 1) * 100 / this.mPercentValue;
             this.LBCopyMessage.Text = Convert.ToString(value) + "%";
         }
         public void CompleteWork(object sender, RunWorkerCompletedEventArgs e) 

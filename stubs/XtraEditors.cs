@@ -30,16 +30,25 @@ namespace DevExpress.XtraEditors
             set { Text = value == null ? "" : value.ToString(); }
         }
 
+        private string numericText = "";
+
+        /// <summary>A numeric mask holds pasted text as well: digits after an optional leading minus.</summary>
         protected override void OnTextChanged(EventArgs e)
         {
+            if (Properties.Mask.MaskType == DevExpress.XtraEditors.Mask.MaskType.Numeric && !System.Text.RegularExpressions.Regex.IsMatch(Text, "^-?[0-9]*$"))
+            {
+                Text = numericText;
+                return;
+            }
+            numericText = Text;
             base.OnTextChanged(e);
             EditValueChanged?.Invoke(this, EventArgs.Empty);
         }
 
-        /// <summary>A numeric mask takes digits only.</summary>
+        /// <summary>A numeric mask takes digits, and a minus at the start.</summary>
         protected override void OnKeyPress(KeyPressEventArgs e)
         {
-            if (Properties.Mask.MaskType == DevExpress.XtraEditors.Mask.MaskType.Numeric && !char.IsDigit(e.KeyChar) && !char.IsControl(e.KeyChar))
+            if (Properties.Mask.MaskType == DevExpress.XtraEditors.Mask.MaskType.Numeric && !char.IsDigit(e.KeyChar) && !char.IsControl(e.KeyChar) && !(e.KeyChar == '-' && SelectionStart == 0))
             {
                 e.Handled = true;
             }

@@ -1,5 +1,6 @@
 using System.Collections.Generic;
 using System.Drawing;
+using System.Linq;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.DXErrorProvider;
@@ -39,6 +40,12 @@ namespace SplitScreenTool.Tests
             // Under 100 the resolution stays.
             height.Text = "99";
             Assert.Equal(1080 * canvasHeight / 1920, canvas.Width);
+            // A leading minus empties the box, and the resolution stays.
+            height.Text = "-";
+            width.Text = "-";
+            Assert.Equal(new[] { "", "" }, new[] { width.Text, height.Text });
+            Assert.Equal(1080 * canvasHeight / 1920, canvas.Width);
+            width.Text = "1080";
 
             height.Text = "1920";
             Click(main, "BtnRevertXY");
@@ -76,6 +83,12 @@ namespace SplitScreenTool.Tests
             Assert.Null(Media(main, video));
             Assert.Equal("P+C+M", scene.Type);
             Assert.True(Get<Button>(main, "BtnAddVideo").Enabled);
+            // Closing the first type listed takes the "+" after it.
+            foreach (SplitAreaControl area in Areas(main).Where(area => area.ControlMediaType == MediaType.P))
+            {
+                Click(area, "BtnClose");
+            }
+            Assert.Equal("C+M", scene.Type);
         }
 
         [Fact]

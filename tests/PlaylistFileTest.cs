@@ -54,6 +54,8 @@ namespace SplitScreenTool.Tests
                 System.Threading.Thread.Sleep(50);
             }
             Assert.Equal("Copy Completed!", Get<Label>(main, "LblMsg").Text);
+            ProgressBar bar = Get<ProgressBar>(main, "progressBar1");
+            Assert.Equal(new object[] { "100%", bar.Maximum }, new object[] { Get<Label>(main, "LBCopyMessage").Text, bar.Value });
             foreach (string file in new[] { "Playlist.xml", "Playlist_port.xml", "media/a.jpg", "media/b.jpg", "media/v.mp4", "caption/c.txt", "logo/bg.jpg" })
             {
                 Assert.True(File.Exists(Path.Combine(folder, file)), file);
