@@ -316,10 +316,10 @@ namespace SplitScreenTool
                 {
                     try
                     {
-                        // An absent attribute yields an empty string here, not
-                        // PLAY_LIST_FILE_PATH. The path is assigned before any flag is parsed, so
-                        // it stays set if a later parse fails.
+                        // An absent attribute gives PLAY_LIST_FILE_PATH. The path is assigned
+                        // before any flag is parsed, so it stays set if a later parse fails.
                         mPlayListPath = ((XmlElement)pathNode[0]).GetAttribute("playlist");
+                        if (string.IsNullOrEmpty(mPlayListPath)) mPlayListPath = PLAY_LIST_FILE_PATH;
                         if (!string.IsNullOrEmpty(((XmlElement)pathNode[0]).GetAttribute("over_same_file")))
                         {
                             // bool.Parse accepts only "true" or "false" in any case. Any other

@@ -4,6 +4,7 @@ using System.Collections.Generic;
 using System.Data;
 using System.Globalization;
 using System.IO;
+using System.Linq;
 using System.Xml;
 
 namespace SplitScreenTool
@@ -246,11 +247,34 @@ namespace SplitScreenTool
         /// <summary>
         /// The place StartCopy copies a media file to, relative to the playlist folder.
         /// </summary>
+        /// <summary>
+        /// 目标文件名：the name that each copied file takes under media or caption, by its full
+        /// path. Files land flat by name, so a file whose name is already taken gets "1_", "2_"...
+        /// in front, and no copy overwrites another. Files already in their place are named first
+        /// and keep their names. StartCopy sets these before the copy and the playlist.
+        /// </summary>
+        public static Dictionary<string, string> TargetNames = new Dictionary<string, string>();
+
+        public static void SetTargetNames(List<string> paths)
+        {
+            TargetNames.Clear();
+            HashSet<string> taken = new HashSet<string>(StringComparer.OrdinalIgnoreCase);
+            foreach (string path in paths.OrderBy(item => !item.Equals(Common.mPlayListPath + @"\" + GetTargetPath(item))))
+            {
+                FileInfo file = new FileInfo(path);
+                if (TargetNames.ContainsKey(file.FullName)) continue;
+                string name = file.Name;
+                for (int i = 1; !taken.Add(name); i++) name = i + "_" + file.Name;
+                TargetNames.Add(file.FullName, name);
+            }
+        }
+
         private static string GetTargetPath(string path)
         {
             FileInfo file = new FileInfo(path.TrimEnd(new char[0]));
             string folder = file.Extension.ToUpper().Equals(".TXT") ? Common.CAPTION_PATH : Common.MEDIA_PATH;
-            return folder + @"\" + file.Name;
+            string name;
+            return folder + @"\" + (TargetNames.TryGetValue(file.FullName, out name) ? name : file.Name);
         }
 
         private static string GetFullPath(string folder, string path)

@@ -666,10 +666,10 @@ namespace SplitScreenTool
         {
             if (value < 0)
             {
-                // For negative values, half of the last kept digit is added before rounding away
-                // from zero. With decimals 0, -2.5 becomes -2.0 and rounds to -2. Positive halves
+                // For negative values, half of the last kept digit is added and the result is
+                // rounded down. With decimals 0, -2.5 gives -2 and -2.6 gives -3. Positive halves
                 // round up, so 2.5 gives 3 where the default Math.Round would give 2.
-                return Math.Round(value + 5 / Math.Pow(10, decimals + 1), decimals, MidpointRounding.AwayFromZero);
+                return Math.Floor((value + 5 / Math.Pow(10, decimals + 1)) * Math.Pow(10, decimals)) / Math.Pow(10, decimals);
             }
             else
             {
@@ -973,9 +973,10 @@ namespace SplitScreenTool
         /// <returns></returns>
         private int getTAreaValue(TextEdit edit, int maxValue, int minValue)
         {
-            // Empty, negative, unparsable or out-of-range input falls back to minValue, so callers
-            // check against the minimum instead of failing. Only the out-of-range case sets an
-            // error on the box. Clearing a leading minus raises the box's change event again.
+            // Empty, negative or unparsable input falls back to minValue, so callers check against
+            // the minimum instead of failing. Out-of-range input sets an error on the box and is
+            // returned as it is, so the caller's range check refuses it. Clearing a leading minus
+            // raises the box's change event again.
             if (string.IsNullOrEmpty(edit.Text))
             {
                 return minValue;
@@ -992,7 +993,7 @@ namespace SplitScreenTool
                 if (value < 0 || value > maxValue)
                 {
                     errorProvider1.SetError(edit, "Max Value:" + maxValue);
-                    return minValue;
+                    return value;
                 }
             }
             catch (Exception)

@@ -131,6 +131,10 @@ namespace SplitScreenTool
             TimerEnd.Enabled = true;
             CBProgram.Properties.Items.Clear();
             PnlContent.Controls.Clear();
+            // The scene change handler is skipped here, so the old scene's background goes too.
+            PnlContent.BackgroundImage?.Dispose();
+            PnlContent.BackgroundImage = null;
+            TxtProgramBackground.Text = "";
 
             ProgramModel pm = new ProgramModel();
             pm.ListId = lm.Id;
@@ -510,8 +514,10 @@ namespace SplitScreenTool
                 // so the image can be loaded again when the scene is reselected.
                 pm.Background = TxtProgramBackground.Text.Trim();
                 pm.BackgroundPath = path.FileName;
-                // Image.FromFile keeps the file open for as long as the image exists.
+                // Image.FromFile keeps the file open for as long as the image exists, so the one
+                // it replaces is disposed.
                 System.Drawing.Image image = System.Drawing.Image.FromFile(path.FileName);
+                this.PnlContent.BackgroundImage?.Dispose();
                 this.PnlContent.BackgroundImage = image;
                 this.PnlContent.BackgroundImageLayout = ImageLayout.Stretch;
             }
@@ -677,6 +683,7 @@ namespace SplitScreenTool
             ProgramModel pm = (ProgramModel)CBProgram.SelectedItem;
             if (pm == null) return;
             PnlContent.Controls.Clear();
+            PnlContent.BackgroundImage?.Dispose();
             PnlContent.BackgroundImage = null;
             TxtProgramBackground.Text = pm.Background;
             if (!string.IsNullOrEmpty(pm.BackgroundPath))

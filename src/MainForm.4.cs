@@ -118,9 +118,14 @@ namespace SplitScreenTool
                     }
                     else
                     {
-                        // Preview generates without asking for a folder. Its result is not
-                        // checked, so preview opens whenever the check passed.
+                        // Preview generates without asking for a folder. A failure is shown and
+                        // the preview does not open.
                         string _result = CreateXmlFile.CreatePlaylist(TWidth.Text.TrimEnd(), THeight.Text.TrimEnd(), lstListModel, mProgramList, mMediaList, mClipsDataTableList, save);
+                        if (!_result.Equals("OK"))
+                        {
+                            MessageBox.Show(_result, "error", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+                            return false;
+                        }
                     }
                 }
                 else
@@ -139,6 +144,7 @@ namespace SplitScreenTool
             {
                 PreviewForm mPreviewForm = new PreviewForm();
                 mPreviewForm.ShowDialog();
+                mPreviewForm.Dispose();
             }
         }
 
@@ -331,8 +337,8 @@ namespace SplitScreenTool
                 DevExpress.XtraGrid.GridControl grid = sender as DevExpress.XtraGrid.GridControl;
                 DataTable dtSource = grid.DataSource as DataTable;
                 // Drops are ignored when they land outside the data rows or back on the row the
-                // drag started from.
-                if (mUpHitInfo.RowHandle < 0 || mUpHitInfo.RowHandle > dtSource.Rows.Count || mUpHitInfo.RowHandle == mDownHitInfo.RowHandle)
+                // drag started from, and drags are ignored when they start outside the data rows.
+                if (mUpHitInfo.RowHandle < 0 || mUpHitInfo.RowHandle > dtSource.Rows.Count || mUpHitInfo.RowHandle == mDownHitInfo.RowHandle || mDownHitInfo.RowHandle < 0)
                 {
                     return;
                 }

@@ -74,6 +74,7 @@ namespace SplitScreenTool
                     this.mCopyFils.Add(row["path"].ToString().TrimEnd(new char[0]));
                 }
             }
+            CreateXmlFile.SetTargetNames(this.mCopyFils);
             if (!Directory.Exists(Common.mPlayListPath))
             {
                 Directory.CreateDirectory(Common.mPlayListPath);
@@ -130,6 +131,12 @@ namespace SplitScreenTool
             mPercentValue = 0;
             SetEnable(true);
             this.PNMessage.Visible = false;
+            // A copy that threw ends the worker; its error is shown instead of the success.
+            if (e.Error != null)
+            {
+                MessageBox.Show(e.Error.Message, "error", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+                return;
+            }
             if (Common.mIsEnglish)
             {
                 this.LblMsg.Text = "Copy Completed!";
@@ -213,10 +220,9 @@ namespace SplitScreenTool
             { 
                 Directory.CreateDirectory(path);
             }
-            // Files land flat under media or caption by file name only. Two sources with the same
-            // name in different folders map to one target, and the later copy overwrites the
-            // earlier.
-            return path + @"\" + file.Name;
+            // Files land flat under media or caption. Two sources with the same name in different
+            // folders get different names from SetTargetNames, so neither copy overwrites the other.
+            return path + @"\" + CreateXmlFile.TargetNames[file.FullName];
         }
 
         private void init()

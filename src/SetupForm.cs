@@ -257,8 +257,8 @@ namespace SplitScreenTool
             xmldoc.AppendChild(rootNode);
 
             XmlElement colorRootNode;
-            // Each group has its own try. If one throws before AppendChild, that element is left
-            // out of the file, and the next load gives that group its defaults.
+            // Each group has its own try. If one throws, the failure is shown and nothing is
+            // saved.
             try
             {
                 //颜色参数
@@ -273,6 +273,8 @@ namespace SplitScreenTool
             }
             catch (Exception ex)
             {
+                MessageBox.Show((Common.mIsEnglish ? "Save Failed！ " : "保存设置失败！ ") + ex.Message);
+                return;
             }
            
 
@@ -296,6 +298,8 @@ namespace SplitScreenTool
             }
             catch (Exception ex)
             {
+                MessageBox.Show((Common.mIsEnglish ? "Save Failed！ " : "保存设置失败！ ") + ex.Message);
+                return;
             }
            
             XmlElement areaMinRootNode;
@@ -315,6 +319,8 @@ namespace SplitScreenTool
             }
             catch (Exception ex)
             {
+                MessageBox.Show((Common.mIsEnglish ? "Save Failed！ " : "保存设置失败！ ") + ex.Message);
+                return;
             }
            
 
@@ -331,6 +337,8 @@ namespace SplitScreenTool
             }
             catch (Exception ex)
             {
+                MessageBox.Show((Common.mIsEnglish ? "Save Failed！ " : "保存设置失败！ ") + ex.Message);
+                return;
             }
 
             try

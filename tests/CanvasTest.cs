@@ -177,7 +177,7 @@ namespace SplitScreenTool.Tests
             Assert.Equal(600, Media(main, area).Width);
 
             y.Text = "2000";
-            Assert.Equal("Max Value:1080", errors.GetError(y));
+            Assert.Equal("Max Y:" + (1080 - int.Parse(Get<TextEdit>(main, "TAreaHeight").Text)), errors.GetError(y));
             Assert.Equal(0, Media(main, area).Y);
         }
     }

@@ -36,6 +36,12 @@ namespace SplitScreenTool.Tests
             AddArea(main, "BtnAddVideo", "v.mp4");
             Click(main, "BtnAddProgram");
             AddArea(main, "BtnAddCaption", "c.txt");
+            // A picture of the same name from another folder.
+            Directory.CreateDirectory(Path.Combine(Folder, "other"));
+            WriteImage(Path.Combine("other", "a.jpg"), Color.Yellow);
+            Environment.CurrentDirectory = Path.Combine(Folder, "other");
+            AddArea(main, "BtnAddImage", "a.jpg");
+            Environment.CurrentDirectory = Folder;
             Get<ComboBoxEdit>(main, "ComPlayModel").SelectedIndex = 1;
 
             string folder = Path.Combine(Folder, "out", "Playlist");
@@ -45,14 +51,18 @@ namespace SplitScreenTool.Tests
             List<MediaModel> savedAreas = Get<List<MediaModel>>(main, "mMediaList").ToList();
             ListModel savedList = (ListModel)Get<ComboBoxEdit>(main, "CBList").SelectedItem;
             // The folder dialog, then the message that the copy is done.
-            AnswerNextDialog("OK");
-            AnswerNextDialog("OK");
-            Click(main, "BtnSave");
-            for (int wait = 0; wait < 100 && Get<Panel>(main, "PNMessage").Visible; wait++)
+            void Save()
             {
-                Application.DoEvents();
-                System.Threading.Thread.Sleep(50);
+                AnswerNextDialog("OK");
+                AnswerNextDialog("OK");
+                Click(main, "BtnSave");
+                for (int wait = 0; wait < 100 && Get<Panel>(main, "PNMessage").Visible; wait++)
+                {
+                    Application.DoEvents();
+                    System.Threading.Thread.Sleep(50);
+                }
             }
+            Save();
             Assert.Equal("Copy Completed!", Get<Label>(main, "LblMsg").Text);
             ProgressBar bar = Get<ProgressBar>(main, "progressBar1");
             Assert.Equal(new object[] { "100%", bar.Maximum }, new object[] { Get<Label>(main, "LBCopyMessage").Text, bar.Value });
@@ -60,6 +70,9 @@ namespace SplitScreenTool.Tests
             {
                 Assert.True(File.Exists(Path.Combine(folder, file)), file);
             }
+            // The two pictures named a.jpg are both kept, each under its own name.
+            Assert.Equal(File.ReadAllBytes(Path.Combine(Folder, "a.jpg")), File.ReadAllBytes(Path.Combine(folder, "media", "a.jpg")));
+            Assert.Equal(File.ReadAllBytes(Path.Combine(Folder, "other", "a.jpg")), File.ReadAllBytes(Path.Combine(folder, "media", "1_a.jpg")));
             Assert.True(Get<Button>(main, "BtnOpen").Enabled);
 
             Environment.CurrentDirectory = folder;
@@ -78,13 +91,25 @@ namespace SplitScreenTool.Tests
             Assert.Equal(savedAreas.Select(area => string.Join(",", area.Id, area.ProgramId, area.Type, area.DisplayName, area.X, area.Y, area.Width, area.Height)),
                 Get<List<MediaModel>>(main, "mMediaList").Select(area => string.Join(",", area.Id, area.ProgramId, area.Type, area.DisplayName, area.X, area.Y, area.Width, area.Height)));
             List<DataTable> clips = Get<List<DataTable>>(main, "mClipsDataTableList");
-            Assert.Equal(new[] { "1_1_1", "1_1_2", "1_2_3" }, clips.Select(table => table.TableName));
+            Assert.Equal(new[] { "1_1_1", "1_1_2", "1_2_3", "1_2_4" }, clips.Select(table => table.TableName));
             Assert.Equal(new[] { "False 5 " + Path.Combine(folder, "media", "a.jpg"), "False 5 " + Path.Combine(folder, "media", "b.jpg") }, Rows(clips[0]));
             Assert.Equal(new[] { "False 5 " + Path.Combine(folder, "caption", "c.txt") }, Rows(clips[2]));
+            Assert.Equal(new[] { "False 5 " + Path.Combine(folder, "media", "1_a.jpg") }, Rows(clips[3]));
 
             // The first scene is shown with its background and its areas where they were.
             Assert.Equal(2, Areas(main).Length);
             Assert.Equal(new Size(Get<Panel>(main, "PnlContent").Width, Get<Panel>(main, "PnlContent").Height), Areas(main).Single(area => area.ControlMediaType == MediaType.P).Size);
+
+            // A file that can't be copied, here one that is locked, gives an error, not success.
+            Common.mPlayListPath = Path.Combine(Folder, "out2", "Playlist");
+            string locked = Path.Combine(Common.mPlayListPath, "media", "a.jpg");
+            Directory.CreateDirectory(Path.GetDirectoryName(locked));
+            File.WriteAllText(locked, "");
+            using (File.Open(locked, FileMode.Open, FileAccess.Read, FileShare.None))
+            {
+                Save();
+            }
+            Assert.Equal("error", Titles.Last());
         }
 
         private static void Playlist(out List<ListModel> lists, out List<ProgramModel> scenes, out List<MediaModel> areas, out List<DataTable> clips)

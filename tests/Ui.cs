@@ -21,6 +21,8 @@ namespace SplitScreenTool.Tests
         private const BindingFlags ALL = BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Static;
         protected readonly string Folder;
         private readonly System.Collections.Generic.HashSet<Form> answered = new System.Collections.Generic.HashSet<Form>();
+        /// <summary>The titles of the dialogs answered so far, in order.</summary>
+        protected readonly System.Collections.Generic.List<string> Titles = new System.Collections.Generic.List<string>();
         private Form form;
 
         protected Ui()
@@ -113,6 +115,7 @@ namespace SplitScreenTool.Tests
             timer.Interval = 100;
             int ticks = 0;
             int waited = 0;
+            bool sent = false;
             timer.Tick += delegate
             {
                 foreach (Form open in Application.OpenForms)
@@ -142,9 +145,10 @@ namespace SplitScreenTool.Tests
                         open.Close();
                         return;
                     }
-                    if (chosen < files.Length)
+                    if (chosen < files.Length || (files.Length > 0 && !sent))
                     {
                         // The dialog opens where the last one was left: it is sent to the test's folder.
+                        sent = true;
                         fileName.Text = Environment.CurrentDirectory;
                         button.PerformClick();
                         return;
@@ -154,6 +158,7 @@ namespace SplitScreenTool.Tests
                     if (++ticks < 10) return;
                     timer.Stop();
                     answered.Add(open);
+                    Titles.Add(open.Text);
                     button.PerformClick();
                     return;
                 }
