@@ -245,9 +245,6 @@ namespace SplitScreenTool
         }
 
         /// <summary>
-        /// The place StartCopy copies a media file to, relative to the playlist folder.
-        /// </summary>
-        /// <summary>
         /// 目标文件名：the name that each copied file takes under media or caption, by its full
         /// path. Files land flat by name, so a file whose name is already taken gets "1_", "2_"...
         /// in front, and no copy overwrites another. Files already in their place are named first
@@ -269,6 +266,9 @@ namespace SplitScreenTool
             }
         }
 
+        /// <summary>
+        /// The place StartCopy copies a media file to, relative to the playlist folder.
+        /// </summary>
         private static string GetTargetPath(string path)
         {
             FileInfo file = new FileInfo(path.TrimEnd(new char[0]));
