@@ -19,24 +19,23 @@ namespace SplitScreenTool
         public const int HEIGHT = 1080;
 
         /// <summary>
-        /// Constants are compile-time values, so using them before their declaration is valid. The
-        /// minimum heights are written as 5 to match SPLIT_AREA_MIN_HEIGHT.
+        /// Constants are compile-time values, so using them before their declaration is valid.
         /// </summary>
         public static int mPictureSplitAreaMinWidth = SPLIT_AREA_MIN_WIDTH;
 
-        public static int mPictureSplitAreaMinHeight = 5;
+        public static int mPictureSplitAreaMinHeight = SPLIT_AREA_MIN_HEIGHT;
 
         public static int mVideoSplitAreaMinWidth = SPLIT_AREA_MIN_WIDTH;
 
-        public static int mVideoSplitAreaMinHeight = 5;
+        public static int mVideoSplitAreaMinHeight = SPLIT_AREA_MIN_HEIGHT;
 
         public static int mMusicSplitAreaMinWidth = SPLIT_AREA_MIN_WIDTH;
 
-        public static int mMusicSplitAreaMinHeight = 5;
+        public static int mMusicSplitAreaMinHeight = SPLIT_AREA_MIN_HEIGHT;
 
         public static int mCaptionSplitAreaMinWidth = SPLIT_AREA_MIN_WIDTH;
 
-        public static int mCaptionSplitAreaMinHeight = 5;
+        public static int mCaptionSplitAreaMinHeight = SPLIT_AREA_MIN_HEIGHT;
 
         public const int SPLIT_AREA_MIN_WIDTH = 10;
 
@@ -355,9 +354,7 @@ namespace SplitScreenTool
                         mPictureColor = ((XmlElement)colorNode[0]).GetAttribute("picture");
                         mVideoColor = ((XmlElement)colorNode[0]).GetAttribute("video");
                         mMusicColor = ((XmlElement)colorNode[0]).GetAttribute("music");
-                        // The attribute name is the CAPTION_PATH value, so renaming that folder
-                        // constant also changes which attribute is read.
-                        mCaptionColor = ((XmlElement)colorNode[0]).GetAttribute(CAPTION_PATH);
+                        mCaptionColor = ((XmlElement)colorNode[0]).GetAttribute("caption");
                     }
                     catch (Exception e)
                     {

@@ -815,8 +815,8 @@ namespace SplitScreenTool
         /// <returns></returns>
         private int getMinWidth()
         {
-            // Media types not listed below keep 10 as the minimum width.
-            int minWidth = 10;
+            // Media types not listed below keep the default minimum width.
+            int minWidth = Common.SPLIT_AREA_MIN_WIDTH;
             switch (this.mCurrentSplitAreaControl.ControlMediaType)
             {
                 case MediaType.P:
@@ -873,8 +873,8 @@ namespace SplitScreenTool
         /// <returns></returns>
         private int getMinHeight()
         {
-            // Media types not listed below keep 5 as the minimum height.
-            int minHeight = 5;
+            // Media types not listed below keep the default minimum height.
+            int minHeight = Common.SPLIT_AREA_MIN_HEIGHT;
             switch (this.mCurrentSplitAreaControl.ControlMediaType)
             {
                 case MediaType.P:

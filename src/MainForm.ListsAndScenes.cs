@@ -506,7 +506,7 @@ namespace SplitScreenTool
             ProgramModel pm = (ProgramModel)CBProgram.SelectedItem;
             if (pm == null) return;
             OpenFileDialog path = new OpenFileDialog();
-            path.Filter = "jpg文件(*.jpg)|*.jpg|png文件(*.png)|*.png|所有文件|*.*";
+            path.Filter = Common.BACKGROUND_IMAGE_MEDIA;
             if (path.ShowDialog() == DialogResult.OK)
             {
                 TxtProgramBackground.Text = path.SafeFileName;

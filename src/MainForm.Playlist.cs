@@ -178,7 +178,7 @@ namespace SplitScreenTool
             init();
 
             OpenFileDialog openFileClass = new OpenFileDialog();
-            openFileClass.Filter = "xml文件(*.xml)|*.xml|所有文件|*.*";
+            openFileClass.Filter = Common.CONFIG_FILE;
             if (openFileClass.ShowDialog() == DialogResult.OK)
             {
                 List<ListModel> lstListModel = new List<ListModel>();

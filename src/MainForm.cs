@@ -16,8 +16,8 @@ namespace SplitScreenTool
 {
     public partial class MainForm : Form
     {
-        private int MaxWidth = 1920;
-        private int MaxHeight = 1080;
+        private int MaxWidth = Common.WIDTH;
+        private int MaxHeight = Common.HEIGHT;
         private bool mDragControl = false;
         private bool mSwitchPlayList = false;
         private bool mCreateNewPlayList = false;
@@ -196,7 +196,7 @@ namespace SplitScreenTool
 
         private string GetLogoTargetFile(FileInfo file) 
         {
-            string path = Common.mPlayListPath + @"\logo";
+            string path = Common.mPlayListPath + @"\" + Common.LOGO_PATH;
             if (!Directory.Exists(path)) 
             { 
                 Directory.CreateDirectory(path);
@@ -210,11 +210,11 @@ namespace SplitScreenTool
             // ToUpper makes the match case-insensitive, so "a.TXT" also goes to caption.
             if (file.Extension.ToUpper().Equals(".TXT"))
             {
-                path += @"\caption";
+                path += @"\" + Common.CAPTION_PATH;
             }
             else
             {
-                path += @"\media";
+                path += @"\" + Common.MEDIA_PATH;
             }
             if (!Directory.Exists(path)) 
             { 
@@ -279,8 +279,8 @@ namespace SplitScreenTool
             this.mProgramList = new List<ProgramModel>();
             this.mMediaList = new List<MediaModel>();
             this.mClipsDataTableList = new List<DataTable>();
-            TWidth.Text = 1920 + "";
-            THeight.Text = 1080 + "";
+            TWidth.Text = Common.WIDTH + "";
+            THeight.Text = Common.HEIGHT + "";
             TAreaX.Text = "";
             TAreaY.Text = "";
             TAreaWidth.Text = "";
@@ -480,17 +480,17 @@ namespace SplitScreenTool
             switch (this.mCurrentMedia.Type)
             {
                 case MediaType.P:
-                    dialog.Filter = "所有文件|*.*|jpg文件(*.jpg)|*.jpg|png文件(*.png)|*.png";
+                    dialog.Filter = Common.IMAGE_MEDIA;
                     break;
                 case MediaType.V:
-                    dialog.Filter = "所有文件|*.*|mp4文件(*.mp4)|*.mp4|avi文件(*.avi)|*.avi";
+                    dialog.Filter = Common.VIDEO_MEDIA;
                     break;
                 case MediaType.M:
-                    dialog.Filter = "所有文件|*.*|mp3文件(*.mp3)|*.mp3|wma文件(*.wma)|*.wma";
+                    dialog.Filter = Common.MUSIC_MEDIA;
                     break;
                 case MediaType.C:
                     // For captions, .txt is listed first so it is the default filter.
-                    dialog.Filter = "txt文件(*.txt)|*.txt|所有文件|*.*";
+                    dialog.Filter = Common.CAPTION_MEDIA;
                     break;
             }
             

@@ -30,7 +30,7 @@ namespace SplitScreenTool
                 // A missing or malformed file throws here, and the outer catch then fills every
                 // group with defaults. XmlResolver is set to null first so that nothing outside
                 // this file is fetched during Load.
-                xmldoc.Load("d:\\setup.xml");
+                xmldoc.Load(Common.SETUP_XML_FILE_PATH);
                 XmlElement rootNode = xmldoc.DocumentElement;
                 XmlNodeList nodes = rootNode.GetElementsByTagName("color");
 
@@ -174,11 +174,11 @@ namespace SplitScreenTool
         /// </summary>
         private void GetDefaultStepValue()
         {
-            // All four steps default to 20, matching the blank-field fallback in BtnSave_Click.
-            TStepWidth.Text = 20.ToString();
-            TStepHeight.Text = 20.ToString();
-            TStepControlWidth.Text = 20.ToString();
-            TStepControlHeight.Text = 20.ToString();
+            // The same step constants are the blank-field fallback in BtnSave_Click.
+            TStepWidth.Text = Common.Step_WIDTH.ToString();
+            TStepHeight.Text = Common.Step_HEIGHT.ToString();
+            TStepControlWidth.Text = Common.Step_Control_WIDTH.ToString();
+            TStepControlHeight.Text = Common.Step_Control_HEIGHT.ToString();
 
         }
 
@@ -187,16 +187,15 @@ namespace SplitScreenTool
         /// </summary>
         private void GetDefaultMinAreaValue()
         {
-            // Widths default to 10 and heights to 5. BtnSave_Click uses the same numbers for blank
-            // fields.
-            TPictureMinWidth.Text = 10.ToString();
-            TPictureMinHeight.Text = 5.ToString();
-            TVideoMinWidth.Text = 10.ToString();
-            TVideoMinHeight.Text = 5.ToString();
-            TMusicMinWidth.Text = 10.ToString();
-            TMusicMinHeight.Text = 5.ToString();
-            TCaptionMinWidth.Text = 10.ToString();
-            TCaptionMinHeight.Text = 5.ToString();
+            // BtnSave_Click uses the same minimum size constants for blank fields.
+            TPictureMinWidth.Text = Common.SPLIT_AREA_MIN_WIDTH.ToString();
+            TPictureMinHeight.Text = Common.SPLIT_AREA_MIN_HEIGHT.ToString();
+            TVideoMinWidth.Text = Common.SPLIT_AREA_MIN_WIDTH.ToString();
+            TVideoMinHeight.Text = Common.SPLIT_AREA_MIN_HEIGHT.ToString();
+            TMusicMinWidth.Text = Common.SPLIT_AREA_MIN_WIDTH.ToString();
+            TMusicMinHeight.Text = Common.SPLIT_AREA_MIN_HEIGHT.ToString();
+            TCaptionMinWidth.Text = Common.SPLIT_AREA_MIN_WIDTH.ToString();
+            TCaptionMinHeight.Text = Common.SPLIT_AREA_MIN_HEIGHT.ToString();
 
         }
 
@@ -205,16 +204,15 @@ namespace SplitScreenTool
         /// </summary>
         private void GetDefaultAreaValue()
         {
-            // Widths default to 300 and heights to 200. BtnSave_Click uses the same numbers for
-            // blank fields.
-            TPictureOriginalWidth.Text = 300.ToString();
-            TPictureOriginalHeight.Text = 200.ToString();
-            TVideoOriginalWidth.Text = 300.ToString();
-            TVideoOriginalHeight.Text = 200.ToString();
-            TMusicOriginalWidth.Text = 300.ToString();
-            TMusicOriginalHeight.Text = 200.ToString();
-            TCaptionOriginalWight.Text = 300.ToString();
-            TCaptionOriginalHeight.Text = 200.ToString();
+            // BtnSave_Click uses the same area size constants for blank fields.
+            TPictureOriginalWidth.Text = Common.SPLIT_AREA_WIDTH.ToString();
+            TPictureOriginalHeight.Text = Common.SPLIT_AREA_HEIGHT.ToString();
+            TVideoOriginalWidth.Text = Common.SPLIT_AREA_WIDTH.ToString();
+            TVideoOriginalHeight.Text = Common.SPLIT_AREA_HEIGHT.ToString();
+            TMusicOriginalWidth.Text = Common.SPLIT_AREA_WIDTH.ToString();
+            TMusicOriginalHeight.Text = Common.SPLIT_AREA_HEIGHT.ToString();
+            TCaptionOriginalWight.Text = Common.SPLIT_AREA_WIDTH.ToString();
+            TCaptionOriginalHeight.Text = Common.SPLIT_AREA_HEIGHT.ToString();
         }
 
         /// <summary>
@@ -222,12 +220,12 @@ namespace SplitScreenTool
         /// </summary>
         private void GetDefaultColorValue()
         {
-            // These strings must stay equal to the null fallbacks in BtnSave_Click. Otherwise
-            // Reset and an empty picker would save different colours.
-            CPPciture.EditValue = "-16711681";
-            CPVideo.EditValue = "-31";
-            CPMusic.EditValue = "-8323200";
-            CPCaption.EditValue = "-16129";
+            // The same colours are the null fallbacks in BtnSave_Click, so Reset and an empty
+            // picker save the same values.
+            CPPciture.EditValue = Common.PICTURE_COLOR;
+            CPVideo.EditValue = Common.VIDEO_COLOR;
+            CPMusic.EditValue = Common.MUSIC_COLOR;
+            CPCaption.EditValue = Common.CAPTION_COLOR;
         }
 
         /// <summary>
@@ -265,10 +263,10 @@ namespace SplitScreenTool
                 colorRootNode = xmldoc.CreateElement("color");//创建一个<node>节点
                 // ToArgb returns a signed int. Any colour with alpha 255 sets the top bit, so
                 // opaque colours are stored as negative numbers.
-                colorRootNode.SetAttribute("picture", CPPciture.EditValue == null ? "-16711681" : ((Color)CPPciture.EditValue).ToArgb().ToString()); //设置该节点picture属性
-                colorRootNode.SetAttribute("video", CPVideo.EditValue == null ? "-31" : ((Color)CPVideo.EditValue).ToArgb().ToString()); //设置该节点video属性
-                colorRootNode.SetAttribute("music", CPMusic.EditValue == null ? "-8323200" : ((Color)CPMusic.EditValue).ToArgb().ToString()); //设置该节点music属性
-                colorRootNode.SetAttribute("caption", CPCaption.EditValue == null ? "-16129" : ((Color)CPCaption.EditValue).ToArgb().ToString()); //设置该节点caption属性
+                colorRootNode.SetAttribute("picture", CPPciture.EditValue == null ? Common.PICTURE_COLOR : ((Color)CPPciture.EditValue).ToArgb().ToString()); //设置该节点picture属性
+                colorRootNode.SetAttribute("video", CPVideo.EditValue == null ? Common.VIDEO_COLOR : ((Color)CPVideo.EditValue).ToArgb().ToString()); //设置该节点video属性
+                colorRootNode.SetAttribute("music", CPMusic.EditValue == null ? Common.MUSIC_COLOR : ((Color)CPMusic.EditValue).ToArgb().ToString()); //设置该节点music属性
+                colorRootNode.SetAttribute("caption", CPCaption.EditValue == null ? Common.CAPTION_COLOR : ((Color)CPCaption.EditValue).ToArgb().ToString()); //设置该节点caption属性
                 rootNode.AppendChild(colorRootNode);
             }
             catch (Exception ex)
@@ -285,14 +283,14 @@ namespace SplitScreenTool
                 areaRootNode = xmldoc.CreateElement("area");//创建一个<node>节点
                 // TrimEnd with an empty array strips trailing white space. Empty text writes the
                 // default. The text is not checked as a number, so it is stored as typed.
-                areaRootNode.SetAttribute("p_w", string.IsNullOrEmpty(TPictureOriginalWidth.Text) ? 300.ToString() : TPictureOriginalWidth.Text.TrimEnd(new char[0])); //设置该节点 p_w属性
-                areaRootNode.SetAttribute("p_h", string.IsNullOrEmpty(TPictureOriginalHeight.Text) ? 200.ToString(): TPictureOriginalHeight.Text.TrimEnd(new char[0])); //设置该节点p_h属性
-                areaRootNode.SetAttribute("v_w", string.IsNullOrEmpty(TVideoOriginalWidth.Text) ? 300.ToString() : TVideoOriginalWidth.Text.TrimEnd(new char[0])); //设置该节点 v_w属性
-                areaRootNode.SetAttribute("v_h", string.IsNullOrEmpty(TVideoOriginalHeight.Text) ? 200.ToString() : TVideoOriginalHeight.Text.TrimEnd(new char[0])); //设置该节点v_h属性
-                areaRootNode.SetAttribute("m_w", string.IsNullOrEmpty(TMusicOriginalWidth.Text) ? 300.ToString() : TMusicOriginalWidth.Text.TrimEnd(new char[0])); //设置该节点m_w属性
-                areaRootNode.SetAttribute("m_h", string.IsNullOrEmpty(TMusicOriginalHeight.Text) ? 200.ToString() : TMusicOriginalHeight.Text.TrimEnd(new char[0])); //设置该节点m_h属性
-                areaRootNode.SetAttribute("c_w", string.IsNullOrEmpty(TCaptionOriginalWight.Text) ? 300.ToString() : TCaptionOriginalWight.Text.TrimEnd(new char[0])); //设置该节点c_w属性
-                areaRootNode.SetAttribute("c_h", string.IsNullOrEmpty(TCaptionOriginalHeight.Text) ? 200.ToString() : TCaptionOriginalHeight.Text.TrimEnd(new char[0])); //设置该节点c_h属性
+                areaRootNode.SetAttribute("p_w", string.IsNullOrEmpty(TPictureOriginalWidth.Text) ? Common.SPLIT_AREA_WIDTH.ToString() : TPictureOriginalWidth.Text.TrimEnd(new char[0])); //设置该节点 p_w属性
+                areaRootNode.SetAttribute("p_h", string.IsNullOrEmpty(TPictureOriginalHeight.Text) ? Common.SPLIT_AREA_HEIGHT.ToString(): TPictureOriginalHeight.Text.TrimEnd(new char[0])); //设置该节点p_h属性
+                areaRootNode.SetAttribute("v_w", string.IsNullOrEmpty(TVideoOriginalWidth.Text) ? Common.SPLIT_AREA_WIDTH.ToString() : TVideoOriginalWidth.Text.TrimEnd(new char[0])); //设置该节点 v_w属性
+                areaRootNode.SetAttribute("v_h", string.IsNullOrEmpty(TVideoOriginalHeight.Text) ? Common.SPLIT_AREA_HEIGHT.ToString() : TVideoOriginalHeight.Text.TrimEnd(new char[0])); //设置该节点v_h属性
+                areaRootNode.SetAttribute("m_w", string.IsNullOrEmpty(TMusicOriginalWidth.Text) ? Common.SPLIT_AREA_WIDTH.ToString() : TMusicOriginalWidth.Text.TrimEnd(new char[0])); //设置该节点m_w属性
+                areaRootNode.SetAttribute("m_h", string.IsNullOrEmpty(TMusicOriginalHeight.Text) ? Common.SPLIT_AREA_HEIGHT.ToString() : TMusicOriginalHeight.Text.TrimEnd(new char[0])); //设置该节点m_h属性
+                areaRootNode.SetAttribute("c_w", string.IsNullOrEmpty(TCaptionOriginalWight.Text) ? Common.SPLIT_AREA_WIDTH.ToString() : TCaptionOriginalWight.Text.TrimEnd(new char[0])); //设置该节点c_w属性
+                areaRootNode.SetAttribute("c_h", string.IsNullOrEmpty(TCaptionOriginalHeight.Text) ? Common.SPLIT_AREA_HEIGHT.ToString() : TCaptionOriginalHeight.Text.TrimEnd(new char[0])); //设置该节点c_h属性
                 rootNode.AppendChild(areaRootNode);
 
             }
@@ -306,14 +304,14 @@ namespace SplitScreenTool
             try {
                 //最小区域
                 areaMinRootNode = xmldoc.CreateElement("min_area");//创建一个<node>节点
-                areaMinRootNode.SetAttribute("p_w", string.IsNullOrEmpty(TPictureMinWidth.Text) ? 10.ToString() : TPictureMinWidth.Text.TrimEnd(new char[0])); //设置该节点 p_w属性
-                areaMinRootNode.SetAttribute("p_h", string.IsNullOrEmpty(TPictureMinHeight.Text) ? 5.ToString() : TPictureMinHeight.Text.TrimEnd(new char[0])); //设置该节点p_h属性
-                areaMinRootNode.SetAttribute("v_w", string.IsNullOrEmpty(TVideoMinWidth.Text) ? 10.ToString() : TVideoMinWidth.Text.TrimEnd(new char[0])); //设置该节点 v_w属性
-                areaMinRootNode.SetAttribute("v_h", string.IsNullOrEmpty(TVideoMinHeight.Text) ? 5.ToString() : TVideoMinHeight.Text.TrimEnd(new char[0])); //设置该节点v_h属性
-                areaMinRootNode.SetAttribute("m_w", string.IsNullOrEmpty(TMusicMinWidth.Text) ? 10.ToString() : TMusicMinWidth.Text.TrimEnd(new char[0])); //设置该节点m_w属性
-                areaMinRootNode.SetAttribute("m_h", string.IsNullOrEmpty(TMusicMinHeight.Text) ? 5.ToString() : TMusicMinHeight.Text.TrimEnd(new char[0])); //设置该节点m_h属性
-                areaMinRootNode.SetAttribute("c_w", string.IsNullOrEmpty(TCaptionMinWidth.Text) ? 10.ToString() : TCaptionMinWidth.Text.TrimEnd(new char[0])); //设置该节点c_w属性
-                areaMinRootNode.SetAttribute("c_h", string.IsNullOrEmpty(TCaptionMinHeight.Text) ? 5.ToString() : TCaptionMinHeight.Text.TrimEnd(new char[0])); //设置该节点c_h属性
+                areaMinRootNode.SetAttribute("p_w", string.IsNullOrEmpty(TPictureMinWidth.Text) ? Common.SPLIT_AREA_MIN_WIDTH.ToString() : TPictureMinWidth.Text.TrimEnd(new char[0])); //设置该节点 p_w属性
+                areaMinRootNode.SetAttribute("p_h", string.IsNullOrEmpty(TPictureMinHeight.Text) ? Common.SPLIT_AREA_MIN_HEIGHT.ToString() : TPictureMinHeight.Text.TrimEnd(new char[0])); //设置该节点p_h属性
+                areaMinRootNode.SetAttribute("v_w", string.IsNullOrEmpty(TVideoMinWidth.Text) ? Common.SPLIT_AREA_MIN_WIDTH.ToString() : TVideoMinWidth.Text.TrimEnd(new char[0])); //设置该节点 v_w属性
+                areaMinRootNode.SetAttribute("v_h", string.IsNullOrEmpty(TVideoMinHeight.Text) ? Common.SPLIT_AREA_MIN_HEIGHT.ToString() : TVideoMinHeight.Text.TrimEnd(new char[0])); //设置该节点v_h属性
+                areaMinRootNode.SetAttribute("m_w", string.IsNullOrEmpty(TMusicMinWidth.Text) ? Common.SPLIT_AREA_MIN_WIDTH.ToString() : TMusicMinWidth.Text.TrimEnd(new char[0])); //设置该节点m_w属性
+                areaMinRootNode.SetAttribute("m_h", string.IsNullOrEmpty(TMusicMinHeight.Text) ? Common.SPLIT_AREA_MIN_HEIGHT.ToString() : TMusicMinHeight.Text.TrimEnd(new char[0])); //设置该节点m_h属性
+                areaMinRootNode.SetAttribute("c_w", string.IsNullOrEmpty(TCaptionMinWidth.Text) ? Common.SPLIT_AREA_MIN_WIDTH.ToString() : TCaptionMinWidth.Text.TrimEnd(new char[0])); //设置该节点c_w属性
+                areaMinRootNode.SetAttribute("c_h", string.IsNullOrEmpty(TCaptionMinHeight.Text) ? Common.SPLIT_AREA_MIN_HEIGHT.ToString() : TCaptionMinHeight.Text.TrimEnd(new char[0])); //设置该节点c_h属性
                 rootNode.AppendChild(areaMinRootNode);
 
             }
@@ -329,10 +327,10 @@ namespace SplitScreenTool
             {
                 //步长设置
                 stepRootNode = xmldoc.CreateElement("step");//创建一个<node>节点
-                stepRootNode.SetAttribute("width", string.IsNullOrEmpty(TStepWidth.Text)? 20.ToString(): TStepWidth.Text.TrimEnd(new char[0])); //设置该节点width属性
-                stepRootNode.SetAttribute("height", string.IsNullOrEmpty(TStepHeight.Text) ? 20.ToString() : TStepHeight.Text.TrimEnd(new char[0])); //设置该节点height属性
-                stepRootNode.SetAttribute("control_width", string.IsNullOrEmpty(TStepControlWidth.Text) ? 20.ToString() : TStepControlWidth.Text.TrimEnd(new char[0])); //设置该节点control_width属性
-                stepRootNode.SetAttribute("control_height", string.IsNullOrEmpty(TStepControlHeight.Text) ? 20.ToString() : TStepControlHeight.Text.TrimEnd(new char[0])); //设置该节点control_height属性
+                stepRootNode.SetAttribute("width", string.IsNullOrEmpty(TStepWidth.Text)? Common.Step_WIDTH.ToString(): TStepWidth.Text.TrimEnd(new char[0])); //设置该节点width属性
+                stepRootNode.SetAttribute("height", string.IsNullOrEmpty(TStepHeight.Text) ? Common.Step_HEIGHT.ToString() : TStepHeight.Text.TrimEnd(new char[0])); //设置该节点height属性
+                stepRootNode.SetAttribute("control_width", string.IsNullOrEmpty(TStepControlWidth.Text) ? Common.Step_Control_WIDTH.ToString() : TStepControlWidth.Text.TrimEnd(new char[0])); //设置该节点control_width属性
+                stepRootNode.SetAttribute("control_height", string.IsNullOrEmpty(TStepControlHeight.Text) ? Common.Step_Control_HEIGHT.ToString() : TStepControlHeight.Text.TrimEnd(new char[0])); //设置该节点control_height属性
                 rootNode.AppendChild(stepRootNode);
             }
             catch (Exception ex)
@@ -346,7 +344,7 @@ namespace SplitScreenTool
                 // This overwrites the same file that init reads. The success message only appears
                 // after Save returns. On failure the message carries the exception text and the
                 // form stays open.
-                xmldoc.Save("d:\\setup.xml");
+                xmldoc.Save(Common.SETUP_XML_FILE_PATH);
                 Console.Write(xmldoc.OuterXml);
 
                 if (Common.mIsEnglish)
