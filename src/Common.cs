@@ -335,7 +335,7 @@ namespace SplitScreenTool
                             mDeleteAllFile = bool.Parse(((XmlElement)pathNode[0]).GetAttribute("delete_all"));
                         }
                     }
-                    catch (Exception e)
+                    catch (Exception)
                     {
                     }
                 }
@@ -356,7 +356,7 @@ namespace SplitScreenTool
                         mMusicColor = ((XmlElement)colorNode[0]).GetAttribute("music");
                         mCaptionColor = ((XmlElement)colorNode[0]).GetAttribute("caption");
                     }
-                    catch (Exception e)
+                    catch (Exception)
                     {
                         GetDefaultColorValue();
                     }
@@ -384,7 +384,7 @@ namespace SplitScreenTool
                         mCaptionSplitAreaWidth = string.IsNullOrEmpty(((XmlElement)areaNode[0]).GetAttribute("c_w")) ? SPLIT_AREA_WIDTH : int.Parse(((XmlElement)areaNode[0]).GetAttribute("c_w"));
                         mCaptionSplitAreaHeight = string.IsNullOrEmpty(((XmlElement)areaNode[0]).GetAttribute("c_h")) ? SPLIT_AREA_HEIGHT : int.Parse(((XmlElement)areaNode[0]).GetAttribute("c_h"));
                     }
-                    catch (Exception e)
+                    catch (Exception)
                     {
                         GetDefaultAreaValue();
                     }
@@ -412,7 +412,7 @@ namespace SplitScreenTool
                         mCaptionSplitAreaMinWidth = string.IsNullOrEmpty(((XmlElement)minAreaNode[0]).GetAttribute("c_w")) ? SPLIT_AREA_MIN_WIDTH : int.Parse(((XmlElement)minAreaNode[0]).GetAttribute("c_w"));
                         mCaptionSplitAreaMinHeight = string.IsNullOrEmpty(((XmlElement)minAreaNode[0]).GetAttribute("c_h")) ? SPLIT_AREA_MIN_HEIGHT : int.Parse(((XmlElement)minAreaNode[0]).GetAttribute("c_h"));
                     }
-                    catch (Exception e)
+                    catch (Exception)
                     {
                         GetDefaultMinAreaValue();
                     }
@@ -436,7 +436,7 @@ namespace SplitScreenTool
                         mStepControlWidth = string.IsNullOrEmpty(((XmlElement)stepNode[0]).GetAttribute("control_width")) ? Step_Control_WIDTH : int.Parse(((XmlElement)stepNode[0]).GetAttribute("control_width"));
                         mStepControlHeight = string.IsNullOrEmpty(((XmlElement)stepNode[0]).GetAttribute("control_height")) ? Step_Control_HEIGHT : int.Parse(((XmlElement)stepNode[0]).GetAttribute("control_height"));
                     }
-                    catch (Exception e)
+                    catch (Exception)
                     {
                         GetDefaultStepValue();
                     }
@@ -446,7 +446,7 @@ namespace SplitScreenTool
                     GetDefaultStepValue();
                 }
             }
-            catch (Exception e)
+            catch (Exception)
             {
                 // No setting from the file is kept here, including groups that parsed before the
                 // failure.

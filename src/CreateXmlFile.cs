@@ -271,7 +271,7 @@ namespace SplitScreenTool
         /// </summary>
         private static string GetTargetPath(string path)
         {
-            FileInfo file = new FileInfo(path.TrimEnd(new char[0]));
+            FileInfo file = new FileInfo(path.TrimEnd());
             string folder = file.Extension.ToUpper().Equals(".TXT") ? Common.CAPTION_PATH : Common.MEDIA_PATH;
             string name;
             return folder + @"\" + (TargetNames.TryGetValue(file.FullName, out name) ? name : file.Name);

@@ -68,10 +68,10 @@ namespace SplitScreenTool
                     {
                         continue;
                     }
-                    // TrimEnd with an empty array strips trailing white space. Rows whose path is
+                    // TrimEnd strips trailing white space. Rows whose path is
                     // DBNull or "-1" are left out, so they are neither copied nor counted in the
                     // progress maximum.
-                    this.mCopyFils.Add(row["path"].ToString().TrimEnd(new char[0]));
+                    this.mCopyFils.Add(row["path"].ToString().TrimEnd());
                 }
             }
             CreateXmlFile.SetTargetNames(this.mCopyFils);
@@ -84,7 +84,7 @@ namespace SplitScreenTool
                 // A logo is copied only when both Background and BackgroundPath are set and the
                 // file exists. It is copied here, on the UI thread, into the logo subfolder before
                 // the media worker starts.
-                if (!(!string.IsNullOrEmpty(model.Background) && !string.IsNullOrEmpty(model.BackgroundPath)))
+                if (string.IsNullOrEmpty(model.Background) || string.IsNullOrEmpty(model.BackgroundPath))
                 {
                     continue;
                 }

@@ -43,18 +43,14 @@ namespace SplitScreenTool
                     {
                         // GetAttribute gives an empty string for a missing attribute rather than
                         // throwing, so that field is left blank instead of reaching the catch.
-                        string strPicture = ((XmlElement)nodes[0]).GetAttribute("picture");
                         // The value is the signed ARGB integer text that BtnSave_Click writes.
-                        CPPciture.EditValue = strPicture;
-                        string strVideo = ((XmlElement)nodes[0]).GetAttribute("video");
-                        CPVideo.EditValue = strVideo;
-                        string strMusic = ((XmlElement)nodes[0]).GetAttribute("music");
-                        CPMusic.EditValue = strMusic;
-                        string strCaption = ((XmlElement)nodes[0]).GetAttribute("caption");
-                        CPCaption.EditValue = strCaption;
+                        CPPciture.EditValue = ((XmlElement)nodes[0]).GetAttribute("picture");
+                        CPVideo.EditValue = ((XmlElement)nodes[0]).GetAttribute("video");
+                        CPMusic.EditValue = ((XmlElement)nodes[0]).GetAttribute("music");
+                        CPCaption.EditValue = ((XmlElement)nodes[0]).GetAttribute("caption");
 
                     }
-                    catch (Exception ex)
+                    catch (Exception)
                     {
                         GetDefaultColorValue();
                     }
@@ -82,7 +78,7 @@ namespace SplitScreenTool
                         TCaptionOriginalWight.Text = ((XmlElement)nodes1[0]).GetAttribute("c_w");
                         TCaptionOriginalHeight.Text = ((XmlElement)nodes1[0]).GetAttribute("c_h");
                     }
-                    catch (Exception ex)
+                    catch (Exception)
                     {
                         GetDefaultAreaValue();
                     }
@@ -109,7 +105,7 @@ namespace SplitScreenTool
                         TCaptionMinWidth.Text = ((XmlElement)nodes2[0]).GetAttribute("c_w");
                         TCaptionMinHeight.Text = ((XmlElement)nodes2[0]).GetAttribute("c_h");
                     }
-                    catch (Exception ex)
+                    catch (Exception)
                     {
                         GetDefaultMinAreaValue();
                     }
@@ -131,7 +127,7 @@ namespace SplitScreenTool
                         TStepControlWidth.Text = ((XmlElement)nodes3[0]).GetAttribute("control_width");
                         TStepControlHeight.Text = ((XmlElement)nodes3[0]).GetAttribute("control_height");
                     }
-                    catch (Exception ex)
+                    catch (Exception)
                     {
                         GetDefaultStepValue();
                     }
@@ -141,7 +137,7 @@ namespace SplitScreenTool
                     GetDefaultStepValue();
                 }
             }
-            catch (Exception ex)
+            catch (Exception)
             {
                 // This resets all four groups, including any that were already read, so a failure
                 // part way through never leaves a mix of file and default values.
@@ -281,16 +277,16 @@ namespace SplitScreenTool
             {
                 //常规区域
                 areaRootNode = xmldoc.CreateElement("area");//创建一个<node>节点
-                // TrimEnd with an empty array strips trailing white space. Empty text writes the
+                // TrimEnd strips trailing white space. Empty text writes the
                 // default. The text is not checked as a number, so it is stored as typed.
-                areaRootNode.SetAttribute("p_w", string.IsNullOrEmpty(TPictureOriginalWidth.Text) ? Common.SPLIT_AREA_WIDTH.ToString() : TPictureOriginalWidth.Text.TrimEnd(new char[0])); //设置该节点 p_w属性
-                areaRootNode.SetAttribute("p_h", string.IsNullOrEmpty(TPictureOriginalHeight.Text) ? Common.SPLIT_AREA_HEIGHT.ToString(): TPictureOriginalHeight.Text.TrimEnd(new char[0])); //设置该节点p_h属性
-                areaRootNode.SetAttribute("v_w", string.IsNullOrEmpty(TVideoOriginalWidth.Text) ? Common.SPLIT_AREA_WIDTH.ToString() : TVideoOriginalWidth.Text.TrimEnd(new char[0])); //设置该节点 v_w属性
-                areaRootNode.SetAttribute("v_h", string.IsNullOrEmpty(TVideoOriginalHeight.Text) ? Common.SPLIT_AREA_HEIGHT.ToString() : TVideoOriginalHeight.Text.TrimEnd(new char[0])); //设置该节点v_h属性
-                areaRootNode.SetAttribute("m_w", string.IsNullOrEmpty(TMusicOriginalWidth.Text) ? Common.SPLIT_AREA_WIDTH.ToString() : TMusicOriginalWidth.Text.TrimEnd(new char[0])); //设置该节点m_w属性
-                areaRootNode.SetAttribute("m_h", string.IsNullOrEmpty(TMusicOriginalHeight.Text) ? Common.SPLIT_AREA_HEIGHT.ToString() : TMusicOriginalHeight.Text.TrimEnd(new char[0])); //设置该节点m_h属性
-                areaRootNode.SetAttribute("c_w", string.IsNullOrEmpty(TCaptionOriginalWight.Text) ? Common.SPLIT_AREA_WIDTH.ToString() : TCaptionOriginalWight.Text.TrimEnd(new char[0])); //设置该节点c_w属性
-                areaRootNode.SetAttribute("c_h", string.IsNullOrEmpty(TCaptionOriginalHeight.Text) ? Common.SPLIT_AREA_HEIGHT.ToString() : TCaptionOriginalHeight.Text.TrimEnd(new char[0])); //设置该节点c_h属性
+                areaRootNode.SetAttribute("p_w", string.IsNullOrEmpty(TPictureOriginalWidth.Text) ? Common.SPLIT_AREA_WIDTH.ToString() : TPictureOriginalWidth.Text.TrimEnd()); //设置该节点 p_w属性
+                areaRootNode.SetAttribute("p_h", string.IsNullOrEmpty(TPictureOriginalHeight.Text) ? Common.SPLIT_AREA_HEIGHT.ToString(): TPictureOriginalHeight.Text.TrimEnd()); //设置该节点p_h属性
+                areaRootNode.SetAttribute("v_w", string.IsNullOrEmpty(TVideoOriginalWidth.Text) ? Common.SPLIT_AREA_WIDTH.ToString() : TVideoOriginalWidth.Text.TrimEnd()); //设置该节点 v_w属性
+                areaRootNode.SetAttribute("v_h", string.IsNullOrEmpty(TVideoOriginalHeight.Text) ? Common.SPLIT_AREA_HEIGHT.ToString() : TVideoOriginalHeight.Text.TrimEnd()); //设置该节点v_h属性
+                areaRootNode.SetAttribute("m_w", string.IsNullOrEmpty(TMusicOriginalWidth.Text) ? Common.SPLIT_AREA_WIDTH.ToString() : TMusicOriginalWidth.Text.TrimEnd()); //设置该节点m_w属性
+                areaRootNode.SetAttribute("m_h", string.IsNullOrEmpty(TMusicOriginalHeight.Text) ? Common.SPLIT_AREA_HEIGHT.ToString() : TMusicOriginalHeight.Text.TrimEnd()); //设置该节点m_h属性
+                areaRootNode.SetAttribute("c_w", string.IsNullOrEmpty(TCaptionOriginalWight.Text) ? Common.SPLIT_AREA_WIDTH.ToString() : TCaptionOriginalWight.Text.TrimEnd()); //设置该节点c_w属性
+                areaRootNode.SetAttribute("c_h", string.IsNullOrEmpty(TCaptionOriginalHeight.Text) ? Common.SPLIT_AREA_HEIGHT.ToString() : TCaptionOriginalHeight.Text.TrimEnd()); //设置该节点c_h属性
                 rootNode.AppendChild(areaRootNode);
 
             }
@@ -304,14 +300,14 @@ namespace SplitScreenTool
             try {
                 //最小区域
                 areaMinRootNode = xmldoc.CreateElement("min_area");//创建一个<node>节点
-                areaMinRootNode.SetAttribute("p_w", string.IsNullOrEmpty(TPictureMinWidth.Text) ? Common.SPLIT_AREA_MIN_WIDTH.ToString() : TPictureMinWidth.Text.TrimEnd(new char[0])); //设置该节点 p_w属性
-                areaMinRootNode.SetAttribute("p_h", string.IsNullOrEmpty(TPictureMinHeight.Text) ? Common.SPLIT_AREA_MIN_HEIGHT.ToString() : TPictureMinHeight.Text.TrimEnd(new char[0])); //设置该节点p_h属性
-                areaMinRootNode.SetAttribute("v_w", string.IsNullOrEmpty(TVideoMinWidth.Text) ? Common.SPLIT_AREA_MIN_WIDTH.ToString() : TVideoMinWidth.Text.TrimEnd(new char[0])); //设置该节点 v_w属性
-                areaMinRootNode.SetAttribute("v_h", string.IsNullOrEmpty(TVideoMinHeight.Text) ? Common.SPLIT_AREA_MIN_HEIGHT.ToString() : TVideoMinHeight.Text.TrimEnd(new char[0])); //设置该节点v_h属性
-                areaMinRootNode.SetAttribute("m_w", string.IsNullOrEmpty(TMusicMinWidth.Text) ? Common.SPLIT_AREA_MIN_WIDTH.ToString() : TMusicMinWidth.Text.TrimEnd(new char[0])); //设置该节点m_w属性
-                areaMinRootNode.SetAttribute("m_h", string.IsNullOrEmpty(TMusicMinHeight.Text) ? Common.SPLIT_AREA_MIN_HEIGHT.ToString() : TMusicMinHeight.Text.TrimEnd(new char[0])); //设置该节点m_h属性
-                areaMinRootNode.SetAttribute("c_w", string.IsNullOrEmpty(TCaptionMinWidth.Text) ? Common.SPLIT_AREA_MIN_WIDTH.ToString() : TCaptionMinWidth.Text.TrimEnd(new char[0])); //设置该节点c_w属性
-                areaMinRootNode.SetAttribute("c_h", string.IsNullOrEmpty(TCaptionMinHeight.Text) ? Common.SPLIT_AREA_MIN_HEIGHT.ToString() : TCaptionMinHeight.Text.TrimEnd(new char[0])); //设置该节点c_h属性
+                areaMinRootNode.SetAttribute("p_w", string.IsNullOrEmpty(TPictureMinWidth.Text) ? Common.SPLIT_AREA_MIN_WIDTH.ToString() : TPictureMinWidth.Text.TrimEnd()); //设置该节点 p_w属性
+                areaMinRootNode.SetAttribute("p_h", string.IsNullOrEmpty(TPictureMinHeight.Text) ? Common.SPLIT_AREA_MIN_HEIGHT.ToString() : TPictureMinHeight.Text.TrimEnd()); //设置该节点p_h属性
+                areaMinRootNode.SetAttribute("v_w", string.IsNullOrEmpty(TVideoMinWidth.Text) ? Common.SPLIT_AREA_MIN_WIDTH.ToString() : TVideoMinWidth.Text.TrimEnd()); //设置该节点 v_w属性
+                areaMinRootNode.SetAttribute("v_h", string.IsNullOrEmpty(TVideoMinHeight.Text) ? Common.SPLIT_AREA_MIN_HEIGHT.ToString() : TVideoMinHeight.Text.TrimEnd()); //设置该节点v_h属性
+                areaMinRootNode.SetAttribute("m_w", string.IsNullOrEmpty(TMusicMinWidth.Text) ? Common.SPLIT_AREA_MIN_WIDTH.ToString() : TMusicMinWidth.Text.TrimEnd()); //设置该节点m_w属性
+                areaMinRootNode.SetAttribute("m_h", string.IsNullOrEmpty(TMusicMinHeight.Text) ? Common.SPLIT_AREA_MIN_HEIGHT.ToString() : TMusicMinHeight.Text.TrimEnd()); //设置该节点m_h属性
+                areaMinRootNode.SetAttribute("c_w", string.IsNullOrEmpty(TCaptionMinWidth.Text) ? Common.SPLIT_AREA_MIN_WIDTH.ToString() : TCaptionMinWidth.Text.TrimEnd()); //设置该节点c_w属性
+                areaMinRootNode.SetAttribute("c_h", string.IsNullOrEmpty(TCaptionMinHeight.Text) ? Common.SPLIT_AREA_MIN_HEIGHT.ToString() : TCaptionMinHeight.Text.TrimEnd()); //设置该节点c_h属性
                 rootNode.AppendChild(areaMinRootNode);
 
             }
@@ -327,10 +323,10 @@ namespace SplitScreenTool
             {
                 //步长设置
                 stepRootNode = xmldoc.CreateElement("step");//创建一个<node>节点
-                stepRootNode.SetAttribute("width", string.IsNullOrEmpty(TStepWidth.Text)? Common.Step_WIDTH.ToString(): TStepWidth.Text.TrimEnd(new char[0])); //设置该节点width属性
-                stepRootNode.SetAttribute("height", string.IsNullOrEmpty(TStepHeight.Text) ? Common.Step_HEIGHT.ToString() : TStepHeight.Text.TrimEnd(new char[0])); //设置该节点height属性
-                stepRootNode.SetAttribute("control_width", string.IsNullOrEmpty(TStepControlWidth.Text) ? Common.Step_Control_WIDTH.ToString() : TStepControlWidth.Text.TrimEnd(new char[0])); //设置该节点control_width属性
-                stepRootNode.SetAttribute("control_height", string.IsNullOrEmpty(TStepControlHeight.Text) ? Common.Step_Control_HEIGHT.ToString() : TStepControlHeight.Text.TrimEnd(new char[0])); //设置该节点control_height属性
+                stepRootNode.SetAttribute("width", string.IsNullOrEmpty(TStepWidth.Text)? Common.Step_WIDTH.ToString(): TStepWidth.Text.TrimEnd()); //设置该节点width属性
+                stepRootNode.SetAttribute("height", string.IsNullOrEmpty(TStepHeight.Text) ? Common.Step_HEIGHT.ToString() : TStepHeight.Text.TrimEnd()); //设置该节点height属性
+                stepRootNode.SetAttribute("control_width", string.IsNullOrEmpty(TStepControlWidth.Text) ? Common.Step_Control_WIDTH.ToString() : TStepControlWidth.Text.TrimEnd()); //设置该节点control_width属性
+                stepRootNode.SetAttribute("control_height", string.IsNullOrEmpty(TStepControlHeight.Text) ? Common.Step_Control_HEIGHT.ToString() : TStepControlHeight.Text.TrimEnd()); //设置该节点control_height属性
                 rootNode.AppendChild(stepRootNode);
             }
             catch (Exception ex)
