@@ -30,8 +30,8 @@ namespace SplitScreenTool
         }
 
         private EnumMousePointPosition m_MousePointPosition;
-        private Point p;
-        private Point p1;
+        private Point mMouseDownPoint;
+        private Point mLastMousePoint;
         private Random mRandom;
 
         /// <summary>
@@ -39,14 +39,14 @@ namespace SplitScreenTool
         /// </summary>
         private void MyMouseDown(object sender, System.Windows.Forms.MouseEventArgs e)
         {
-            // p keeps the press point for the whole gesture, while p1 starts there and follows the
-            // mouse. Setting mDragControl first stops the coordinate text boxes' change handlers
+            // mMouseDownPoint keeps the press point for the whole gesture, while mLastMousePoint
+            // starts there and follows the mouse. Setting mDragControl first stops the coordinate text boxes' change handlers
             // from acting while the selection rewrites them.
             this.mDragControl = true;
-            p.X = e.X;
-            p.Y = e.Y;
-            p1.X = e.X;
-            p1.Y = e.Y;
+            mMouseDownPoint.X = e.X;
+            mMouseDownPoint.Y = e.Y;
+            mLastMousePoint.X = e.X;
+            mLastMousePoint.Y = e.Y;
             SplitAreaControl control = sender as SplitAreaControl;
             locationSplitAreaControl(control);
         }
@@ -300,7 +300,7 @@ namespace SplitScreenTool
         /// </summary>
         private void MyMouseMove(object sender, System.Windows.Forms.MouseEventArgs e)
         {
-            SplitAreaControl cotrol = sender as SplitAreaControl;
+            SplitAreaControl control = sender as SplitAreaControl;
             // With the left button down, the stored hover position decides the action. Otherwise
             // the position is recomputed and only the cursor changes; the cursor is set on the
             // form.
@@ -310,195 +310,196 @@ namespace SplitScreenTool
                 {
                     case EnumMousePointPosition.MouseDrag://移动控件
                         // Mouse coordinates are relative to the control, so after each move the
-                        // mouse sits at its press point again. That makes e - p the step since the
+                        // mouse sits at its press point again. That makes e - mMouseDownPoint the step since the
                         // last event, not the distance since the press.
-                        cotrol.Left = cotrol.Left + e.X - p.X;
-                        cotrol.Top = cotrol.Top + e.Y - p.Y;
+                        control.Left = control.Left + e.X - mMouseDownPoint.X;
+                        control.Top = control.Top + e.Y - mMouseDownPoint.Y;
                         break;
                     case EnumMousePointPosition.MouseSizeBottom://改变控件的高度
                         // Growing downward stops once the bottom edge reaches the panel;
                         // shrinking, with the mouse moving up, is still allowed.
-                        if (e.Y > p.Y && cotrol.Top + cotrol.Height >= this.PnlContent.Height)
+                        if (e.Y > mMouseDownPoint.Y && control.Top + control.Height >= this.PnlContent.Height)
                         {
                             break;
                         }
                         // Growing from the bottom or right leaves the control's origin fixed, so
-                        // the mouse offset keeps growing. The delta is therefore taken from p1,
-                        // the previous event, and p1 is advanced afterwards; using p here would
-                        // add the whole distance since the press on every event.
-                        cotrol.Height = cotrol.Height + e.Y - p1.Y;
-                        if (cotrol.Height > this.PnlContent.Height)
+                        // the mouse offset keeps growing. The delta is therefore taken from
+                        // mLastMousePoint, the previous event, which is advanced afterwards; using
+                        // mMouseDownPoint here would add the whole distance since the press on
+                        // every event.
+                        control.Height = control.Height + e.Y - mLastMousePoint.Y;
+                        if (control.Height > this.PnlContent.Height)
                         {
-                            cotrol.Height = this.PnlContent.Height;
+                            control.Height = this.PnlContent.Height;
                         }
-                        p1.X = e.X;
-                        p1.Y = e.Y;
+                        mLastMousePoint.X = e.X;
+                        mLastMousePoint.Y = e.Y;
                         break;
                     case EnumMousePointPosition.MouseSizeBottomRight://改变控件的宽度与高度
-                        if (e.X > p.X && cotrol.Left + cotrol.Width >= this.PnlContent.Width)
+                        if (e.X > mMouseDownPoint.X && control.Left + control.Width >= this.PnlContent.Width)
                         {
                             break;
                         }
-                        if (e.Y > p.Y && cotrol.Top + cotrol.Height >= this.PnlContent.Height)
+                        if (e.Y > mMouseDownPoint.Y && control.Top + control.Height >= this.PnlContent.Height)
                         {
                             break;
                         }
-                        cotrol.Width = cotrol.Width + e.X - p1.X;
-                        cotrol.Height = cotrol.Height + e.Y - p1.Y;
-                        if (cotrol.Width > this.PnlContent.Width)
+                        control.Width = control.Width + e.X - mLastMousePoint.X;
+                        control.Height = control.Height + e.Y - mLastMousePoint.Y;
+                        if (control.Width > this.PnlContent.Width)
                         {
-                            cotrol.Width = this.PnlContent.Width;
+                            control.Width = this.PnlContent.Width;
                         }
-                        if (cotrol.Height > this.PnlContent.Height)
+                        if (control.Height > this.PnlContent.Height)
                         {
-                            cotrol.Height = this.PnlContent.Height;
+                            control.Height = this.PnlContent.Height;
                         }
-                        p1.X = e.X;
-                        p1.Y = e.Y;
+                        mLastMousePoint.X = e.X;
+                        mLastMousePoint.Y = e.Y;
                         break;
                     case EnumMousePointPosition.MouseSizeRight://改变控件的宽度
-                        if (e.X > p.X && cotrol.Left + cotrol.Width >= this.PnlContent.Width)
+                        if (e.X > mMouseDownPoint.X && control.Left + control.Width >= this.PnlContent.Width)
                         {
                             break;
                         }
-                        cotrol.Width = cotrol.Width + e.X - p1.X;
-                        if (cotrol.Width > this.PnlContent.Width)
+                        control.Width = control.Width + e.X - mLastMousePoint.X;
+                        if (control.Width > this.PnlContent.Width)
                         {
-                            cotrol.Width = this.PnlContent.Width;
+                            control.Width = this.PnlContent.Width;
                         }
-                        p1.X = e.X;
-                        p1.Y = e.Y;
+                        mLastMousePoint.X = e.X;
+                        mLastMousePoint.Y = e.Y;
                         break;
                     case EnumMousePointPosition.MouseSizeTop://从控件上面改变控件高度
                         // Growing upward stops once the top edge is at the panel's top; moving the
                         // edge down is still allowed.
-                        if (e.Y < p.Y && cotrol.Top <= 0)
+                        if (e.Y < mMouseDownPoint.Y && control.Top <= 0)
                         {
                             break;
                         }
-                        // Moving the top edge moves the origin with the mouse, so e.Y - p.Y is
+                        // Moving the top edge moves the origin with the mouse, so e.Y - mMouseDownPoint.Y is
                         // already the per-event step, as in a drag. The height changes by the
                         // opposite amount so the bottom edge stays where it was.
-                        cotrol.Top = cotrol.Top + (e.Y - p.Y);
-                        cotrol.Height = cotrol.Height - (e.Y - p.Y);
-                        if (cotrol.Top < 0)
+                        control.Top = control.Top + (e.Y - mMouseDownPoint.Y);
+                        control.Height = control.Height - (e.Y - mMouseDownPoint.Y);
+                        if (control.Top < 0)
                         {
-                            cotrol.Top = 0;
+                            control.Top = 0;
                         }
-                        if (cotrol.Height > this.PnlContent.Height)
+                        if (control.Height > this.PnlContent.Height)
                         {
-                            cotrol.Height = this.PnlContent.Height;
+                            control.Height = this.PnlContent.Height;
                         }
                         break;
                     case EnumMousePointPosition.MouseSizeLeft://从控件的左方改变控件的宽度
-                        if (e.X < p.X && cotrol.Left <= 0)
+                        if (e.X < mMouseDownPoint.X && control.Left <= 0)
                         {
                             break;
                         }
-                        cotrol.Left = cotrol.Left + e.X - p.X;
-                        cotrol.Width = cotrol.Width - (e.X - p.X);
-                        if (cotrol.Left < 0)
+                        control.Left = control.Left + e.X - mMouseDownPoint.X;
+                        control.Width = control.Width - (e.X - mMouseDownPoint.X);
+                        if (control.Left < 0)
                         {
-                            cotrol.Left = 0;
+                            control.Left = 0;
                         }
-                        if (cotrol.Width > this.PnlContent.Width)
+                        if (control.Width > this.PnlContent.Width)
                         {
-                            cotrol.Width = this.PnlContent.Width;
+                            control.Width = this.PnlContent.Width;
                         }
                         break;
                     case EnumMousePointPosition.MouseSizeBottomLeft://改变控件的宽度与高度与位置
-                        if (e.X < p.X && cotrol.Left <= 0)
+                        if (e.X < mMouseDownPoint.X && control.Left <= 0)
                         {
                             break;
                         }
-                        if (e.Y > p.Y && cotrol.Top + cotrol.Height >= this.PnlContent.Height)
+                        if (e.Y > mMouseDownPoint.Y && control.Top + control.Height >= this.PnlContent.Height)
                         {
                             break;
                         }
-                        cotrol.Left = cotrol.Left + e.X - p.X;
-                        cotrol.Width = cotrol.Width - (e.X - p.X);
-                        cotrol.Height = cotrol.Height + e.Y - p1.Y;
+                        control.Left = control.Left + e.X - mMouseDownPoint.X;
+                        control.Width = control.Width - (e.X - mMouseDownPoint.X);
+                        control.Height = control.Height + e.Y - mLastMousePoint.Y;
 
-                        if (cotrol.Left < 0)
+                        if (control.Left < 0)
                         {
-                            cotrol.Left = 0;
+                            control.Left = 0;
                         }
-                        if (cotrol.Width > this.PnlContent.Width)
+                        if (control.Width > this.PnlContent.Width)
                         {
-                            cotrol.Width = this.PnlContent.Width;
+                            control.Width = this.PnlContent.Width;
                         }
-                        if (cotrol.Height > this.PnlContent.Height)
+                        if (control.Height > this.PnlContent.Height)
                         {
-                            cotrol.Height = this.PnlContent.Height;
+                            control.Height = this.PnlContent.Height;
                         }
-                        p1.X = e.X;
-                        p1.Y = e.Y;
+                        mLastMousePoint.X = e.X;
+                        mLastMousePoint.Y = e.Y;
                         break;
                     case EnumMousePointPosition.MouseSizeTopRight://改变控件的宽度与高度与位置
-                        if (e.Y < p.Y && cotrol.Top <= 0)
+                        if (e.Y < mMouseDownPoint.Y && control.Top <= 0)
                         {
                             break;
                         }
-                        if (e.X > p.X && cotrol.Left + cotrol.Width >= this.PnlContent.Width)
+                        if (e.X > mMouseDownPoint.X && control.Left + control.Width >= this.PnlContent.Width)
                         {
                             break;
                         }
-                        cotrol.Top = cotrol.Top + (e.Y - p.Y);
-                        cotrol.Width = cotrol.Width + (e.X - p1.X);
-                        cotrol.Height = cotrol.Height - (e.Y - p.Y);
-                        if (cotrol.Top < 0)
+                        control.Top = control.Top + (e.Y - mMouseDownPoint.Y);
+                        control.Width = control.Width + (e.X - mLastMousePoint.X);
+                        control.Height = control.Height - (e.Y - mMouseDownPoint.Y);
+                        if (control.Top < 0)
                         {
-                            cotrol.Top = 0;
+                            control.Top = 0;
                         }
-                        if (cotrol.Width > this.PnlContent.Width)
+                        if (control.Width > this.PnlContent.Width)
                         {
-                            cotrol.Width = this.PnlContent.Width;
+                            control.Width = this.PnlContent.Width;
                         }
-                        if (cotrol.Height > this.PnlContent.Height)
+                        if (control.Height > this.PnlContent.Height)
                         {
-                            cotrol.Height = this.PnlContent.Height;
+                            control.Height = this.PnlContent.Height;
                         }
-                        p1.X = e.X;
-                        p1.Y = e.Y;
+                        mLastMousePoint.X = e.X;
+                        mLastMousePoint.Y = e.Y;
                         break;
                     case EnumMousePointPosition.MouseSizeTopLeft://改变控件的宽度与高度与位置
-                        if (e.X < p.X && cotrol.Left <= 0)
+                        if (e.X < mMouseDownPoint.X && control.Left <= 0)
                         {
                             break;
                         }
-                        if (e.Y < p.Y && cotrol.Top <= 0)
+                        if (e.Y < mMouseDownPoint.Y && control.Top <= 0)
                         {
                             break;
                         }
-                        cotrol.Left = cotrol.Left + e.X - p.X;
-                        cotrol.Top = cotrol.Top + (e.Y - p.Y);
-                        cotrol.Width = cotrol.Width - (e.X - p.X);
-                        cotrol.Height = cotrol.Height - (e.Y - p.Y);
-                        if (cotrol.Left < 0)
+                        control.Left = control.Left + e.X - mMouseDownPoint.X;
+                        control.Top = control.Top + (e.Y - mMouseDownPoint.Y);
+                        control.Width = control.Width - (e.X - mMouseDownPoint.X);
+                        control.Height = control.Height - (e.Y - mMouseDownPoint.Y);
+                        if (control.Left < 0)
                         {
-                            cotrol.Left = 0;
+                            control.Left = 0;
                         }
-                        if (cotrol.Top < 0)
+                        if (control.Top < 0)
                         {
-                            cotrol.Top = 0;
+                            control.Top = 0;
                         }
-                        if (cotrol.Width > this.PnlContent.Width)
+                        if (control.Width > this.PnlContent.Width)
                         {
-                            cotrol.Width = this.PnlContent.Width;
+                            control.Width = this.PnlContent.Width;
                         }
-                        if (cotrol.Height > this.PnlContent.Height)
+                        if (control.Height > this.PnlContent.Height)
                         {
-                            cotrol.Height = this.PnlContent.Height;
+                            control.Height = this.PnlContent.Height;
                         }
                         break;
                 }
                 // 根据当前位置移动到输入区域，并重置鼠标定位点
-                this.moveSplitAreaControl(false, cotrol);
+                this.moveSplitAreaControl(false, control);
             }
             else
             {
                 // 鼠标移动过程中设置鼠标样式及位置信息
-                this.m_MousePointPosition = this.MousePointPosition(cotrol.Size, e);
+                this.m_MousePointPosition = this.MousePointPosition(control.Size, e);
                 switch (this.m_MousePointPosition)
                 {
                     case EnumMousePointPosition.MouseSizeNone:
@@ -634,8 +635,8 @@ namespace SplitScreenTool
         /// <returns></returns>
         private int getHeight(int dragControlHeight)
         {
-            double width = dragControlHeight * MaxHeight / (double)this.PnlContent.Height;
-            return (int)ChinaRound(width, 0);
+            double height = dragControlHeight * MaxHeight / (double)this.PnlContent.Height;
+            return (int)ChinaRound(height, 0);
         }
 
         /// <summary>
@@ -655,8 +656,8 @@ namespace SplitScreenTool
         /// </summary>
         private int getControlHeight(int inputAreaHeight)
         {
-            double width = this.PnlContent.Height * inputAreaHeight / (double)MaxHeight;
-            return (int)ChinaRound(width, 0);
+            double height = this.PnlContent.Height * inputAreaHeight / (double)MaxHeight;
+            return (int)ChinaRound(height, 0);
         }
 
         /// <summary>

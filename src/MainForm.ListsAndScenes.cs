@@ -505,18 +505,18 @@ namespace SplitScreenTool
         {
             ProgramModel pm = (ProgramModel)CBProgram.SelectedItem;
             if (pm == null) return;
-            OpenFileDialog path = new OpenFileDialog();
-            path.Filter = Common.BACKGROUND_IMAGE_MEDIA;
-            if (path.ShowDialog() == DialogResult.OK)
+            OpenFileDialog dialog = new OpenFileDialog();
+            dialog.Filter = Common.BACKGROUND_IMAGE_MEDIA;
+            if (dialog.ShowDialog() == DialogResult.OK)
             {
-                TxtProgramBackground.Text = path.SafeFileName;
+                TxtProgramBackground.Text = dialog.SafeFileName;
                 // Only the file name is kept for display and saving. The full path is kept apart
                 // so the image can be loaded again when the scene is reselected.
                 pm.Background = TxtProgramBackground.Text.Trim();
-                pm.BackgroundPath = path.FileName;
+                pm.BackgroundPath = dialog.FileName;
                 // Image.FromFile keeps the file open for as long as the image exists, so the one
                 // it replaces is disposed.
-                System.Drawing.Image image = System.Drawing.Image.FromFile(path.FileName);
+                System.Drawing.Image image = System.Drawing.Image.FromFile(dialog.FileName);
                 this.PnlContent.BackgroundImage?.Dispose();
                 this.PnlContent.BackgroundImage = image;
                 this.PnlContent.BackgroundImageLayout = ImageLayout.Stretch;
@@ -556,10 +556,10 @@ namespace SplitScreenTool
         /// </summary>
         private void BtnAddProgram_Click(object sender, EventArgs e)
         {
-            ListModel cursele = (ListModel)CBList.SelectedItem;
-            if (cursele == null) return;
+            ListModel currentList = (ListModel)CBList.SelectedItem;
+            if (currentList == null) return;
             ProgramModel pm = new ProgramModel();
-            pm.ListId = cursele.Id;
+            pm.ListId = currentList.Id;
             // InnerId is unique only among the scenes shown, which all belong to the current list.
             // Example: scenes 2_1 and 2_3 give 2_4.
             int innerId = GetMaxProgramId() + 1;

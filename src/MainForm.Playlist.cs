@@ -79,24 +79,24 @@ namespace SplitScreenTool
                         // returns true.
                         if (folderBrowserDialog.ShowDialog() == DialogResult.OK)
                         {
-                            string Path = folderBrowserDialog.SelectedPath;
+                            string selectedPath = folderBrowserDialog.SelectedPath;
                             // A folder path that contains "Playlist" anywhere is used as it is.
                             // Otherwise "Playlist" is added as a subfolder: "D:\Out" becomes
                             // "D:\Out\Playlist", and "D:\" becomes "D:\Playlist".
-                            if (!Path.Contains("Playlist"))
+                            if (!selectedPath.Contains("Playlist"))
                             {
-                                if (Path.EndsWith("\\"))
+                                if (selectedPath.EndsWith("\\"))
                                 {
-                                    Common.mPlayListPath = Path + "Playlist";
+                                    Common.mPlayListPath = selectedPath + "Playlist";
                                 }
                                 else
                                 {
-                                    Common.mPlayListPath = Path + "\\Playlist";
+                                    Common.mPlayListPath = selectedPath + "\\Playlist";
                                 }
                             }
                             else
                             {
-                                Common.mPlayListPath = Path;
+                                Common.mPlayListPath = selectedPath;
                             }
                             //改变控件的状态
                             SetEnable(false);
@@ -182,11 +182,11 @@ namespace SplitScreenTool
             if (openFileClass.ShowDialog() == DialogResult.OK)
             {
                 List<ListModel> lstListModel = new List<ListModel>();
-                string Width=null;
-                string Height = null;
+                string width = null;
+                string height = null;
                 // The program, media and clip lists are overwritten by the read itself, even when
                 // a check below then rejects the file.
-                CreateXmlFile.ReadePlaylist(openFileClass.FileName, out Width, out Height, out lstListModel, out mProgramList, out mMediaList, out mClipsDataTableList);
+                CreateXmlFile.ReadePlaylist(openFileClass.FileName, out width, out height, out lstListModel, out mProgramList, out mMediaList, out mClipsDataTableList);
 
 
                 // The parts are checked in order, and only the first missing one is reported.
@@ -240,8 +240,8 @@ namespace SplitScreenTool
                     // Width and height are made editable before their loaded values are set.
                     TWidth.Properties.ReadOnly = false;
                     THeight.Properties.ReadOnly = false;
-                    TWidth.Text = Width;
-                    THeight.Text = Height;
+                    TWidth.Text = width;
+                    THeight.Text = height;
                     //将清单名称加入下拉框
                     CBList.Properties.Items.AddRange(lstListModel);
                     // Index 0 always exists here because the lists were checked to be non-empty.

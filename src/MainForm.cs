@@ -324,70 +324,70 @@ namespace SplitScreenTool
         private void CreateMediaListColumns() 
         {
             this.GVMediaFileList.Columns.Clear();
-            GridColumn column0 = new GridColumn();
-            column0.FieldName = "select_item";
+            GridColumn selectColumn = new GridColumn();
+            selectColumn.FieldName = "select_item";
 
             if (Common.mIsEnglish)
             {
-                column0.Caption = "Select";
+                selectColumn.Caption = "Select";
             }
             else 
             {
-                column0.Caption = "选择";
+                selectColumn.Caption = "选择";
             }
-            column0.BestFit();
-            column0.MinWidth = 10;
-            column0.MaxWidth = 80;
-            column0.AppearanceHeader.BackColor = Color.Blue;
-            column0.AppearanceCell.BackColor = Color.Brown;
-            DevExpress.XtraEditors.Repository.RepositoryItemCheckEdit edit0 = new DevExpress.XtraEditors.Repository.RepositoryItemCheckEdit();
-            edit0.CheckedChanged += new EventHandler(this.CheckControlCheckedChanged);
-            column0.ColumnEdit = edit0;
-            column0.Visible = true;
-            this.GVMediaFileList.Columns.Add(column0);
+            selectColumn.BestFit();
+            selectColumn.MinWidth = 10;
+            selectColumn.MaxWidth = 80;
+            selectColumn.AppearanceHeader.BackColor = Color.Blue;
+            selectColumn.AppearanceCell.BackColor = Color.Brown;
+            DevExpress.XtraEditors.Repository.RepositoryItemCheckEdit selectEdit = new DevExpress.XtraEditors.Repository.RepositoryItemCheckEdit();
+            selectEdit.CheckedChanged += new EventHandler(this.CheckControlCheckedChanged);
+            selectColumn.ColumnEdit = selectEdit;
+            selectColumn.Visible = true;
+            this.GVMediaFileList.Columns.Add(selectColumn);
 
-            GridColumn column = new GridColumn();
-            column.FieldName = "time";
+            GridColumn timeColumn = new GridColumn();
+            timeColumn.FieldName = "time";
 
             if (Common.mIsEnglish)
             {
-                column.Caption = "Time";
+                timeColumn.Caption = "Time";
             }
             else
             {
-                column.Caption = "播放时间";
+                timeColumn.Caption = "播放时间";
             }
-            column.BestFit();
-            column.MinWidth = 50;
-            column.MaxWidth = 100;
-            column.Visible = true;
-            DevExpress.XtraEditors.Repository.RepositoryItemSpinEdit edit = new DevExpress.XtraEditors.Repository.RepositoryItemSpinEdit();
-            column.ColumnEdit = edit;
-            this.GVMediaFileList.Columns.Add(column);
+            timeColumn.BestFit();
+            timeColumn.MinWidth = 50;
+            timeColumn.MaxWidth = 100;
+            timeColumn.Visible = true;
+            DevExpress.XtraEditors.Repository.RepositoryItemSpinEdit timeEdit = new DevExpress.XtraEditors.Repository.RepositoryItemSpinEdit();
+            timeColumn.ColumnEdit = timeEdit;
+            this.GVMediaFileList.Columns.Add(timeColumn);
 
-            GridColumn column1 = new GridColumn();
-            column1.FieldName = "file_name";
+            GridColumn fileColumn = new GridColumn();
+            fileColumn.FieldName = "file_name";
             if (Common.mIsEnglish)
             {
-                column1.Caption = "File";
+                fileColumn.Caption = "File";
             }
             else
             {
-                column1.Caption = "文件名";
+                fileColumn.Caption = "文件名";
             }
             
-            column1.BestFit();
-            column1.Visible = true;
-            column1.OptionsColumn.AllowEdit = false;
-            this.GVMediaFileList.Columns.Add(column1);
+            fileColumn.BestFit();
+            fileColumn.Visible = true;
+            fileColumn.OptionsColumn.AllowEdit = false;
+            this.GVMediaFileList.Columns.Add(fileColumn);
 
-            GridColumn column2 = new GridColumn();
-            column2.FieldName = "path";
-            column2.Caption = "Path";
-            column2.BestFit();     
-            column2.Visible = false;
-            column2.OptionsColumn.AllowEdit = false;
-            this.GVMediaFileList.Columns.Add(column2);
+            GridColumn pathColumn = new GridColumn();
+            pathColumn.FieldName = "path";
+            pathColumn.Caption = "Path";
+            pathColumn.BestFit();     
+            pathColumn.Visible = false;
+            pathColumn.OptionsColumn.AllowEdit = false;
+            this.GVMediaFileList.Columns.Add(pathColumn);
            
         }
 
@@ -441,15 +441,15 @@ namespace SplitScreenTool
         {
             this.mCurrentClipDataTable = new DataTable();
             this.mCurrentClipDataTable.TableName = mediaId;
-            DataColumn column0 = new DataColumn();
-            column0.ColumnName = "select_item";
-            column0.DataType = typeof(bool);
-            this.mCurrentClipDataTable.Columns.Add(column0);
+            DataColumn selectColumn = new DataColumn();
+            selectColumn.ColumnName = "select_item";
+            selectColumn.DataType = typeof(bool);
+            this.mCurrentClipDataTable.Columns.Add(selectColumn);
 
-            DataColumn column = new DataColumn();
-            column.ColumnName = "time";
-            column.DataType = typeof(int);
-            this.mCurrentClipDataTable.Columns.Add(column);
+            DataColumn timeColumn = new DataColumn();
+            timeColumn.ColumnName = "time";
+            timeColumn.DataType = typeof(int);
+            this.mCurrentClipDataTable.Columns.Add(timeColumn);
 
             DataColumn fileColumn = new DataColumn();
             fileColumn.ColumnName = "file_name";

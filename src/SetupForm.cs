@@ -32,22 +32,22 @@ namespace SplitScreenTool
                 // this file is fetched during Load.
                 xmldoc.Load(Common.SETUP_XML_FILE_PATH);
                 XmlElement rootNode = xmldoc.DocumentElement;
-                XmlNodeList nodes = rootNode.GetElementsByTagName("color");
+                XmlNodeList colorNode = rootNode.GetElementsByTagName("color");
 
                 // Only the first element named "color" is read, at any depth under the root. If it
                 // is absent, only the colour group falls back to defaults. The other groups are
                 // still read from the file.
-                if (nodes != null && nodes.Count > 0)
+                if (colorNode != null && colorNode.Count > 0)
                 {
                     try
                     {
                         // GetAttribute gives an empty string for a missing attribute rather than
                         // throwing, so that field is left blank instead of reaching the catch.
                         // The value is the signed ARGB integer text that BtnSave_Click writes.
-                        CPPciture.EditValue = ((XmlElement)nodes[0]).GetAttribute("picture");
-                        CPVideo.EditValue = ((XmlElement)nodes[0]).GetAttribute("video");
-                        CPMusic.EditValue = ((XmlElement)nodes[0]).GetAttribute("music");
-                        CPCaption.EditValue = ((XmlElement)nodes[0]).GetAttribute("caption");
+                        CPPciture.EditValue = ((XmlElement)colorNode[0]).GetAttribute("picture");
+                        CPVideo.EditValue = ((XmlElement)colorNode[0]).GetAttribute("video");
+                        CPMusic.EditValue = ((XmlElement)colorNode[0]).GetAttribute("music");
+                        CPCaption.EditValue = ((XmlElement)colorNode[0]).GetAttribute("caption");
 
                     }
                     catch (Exception)
@@ -62,21 +62,21 @@ namespace SplitScreenTool
 
                 // Each group is found and defaulted on its own, so the file may hold any subset of
                 // color, area, min_area and step.
-                XmlNodeList nodes1 = rootNode.GetElementsByTagName("area");
-                if (nodes1 != null && nodes1.Count > 0)
+                XmlNodeList areaNode = rootNode.GetElementsByTagName("area");
+                if (areaNode != null && areaNode.Count > 0)
                 {
                     try
                     {
                         // A blank width or height here is written back as the default on the next
                         // save.
-                        TPictureOriginalWidth.Text = ((XmlElement)nodes1[0]).GetAttribute("p_w");
-                        TPictureOriginalHeight.Text = ((XmlElement)nodes1[0]).GetAttribute("p_h");
-                        TVideoOriginalWidth.Text = ((XmlElement)nodes1[0]).GetAttribute("v_w");
-                        TVideoOriginalHeight.Text = ((XmlElement)nodes1[0]).GetAttribute("v_h");
-                        TMusicOriginalWidth.Text = ((XmlElement)nodes1[0]).GetAttribute("m_w");
-                        TMusicOriginalHeight.Text = ((XmlElement)nodes1[0]).GetAttribute("m_h");
-                        TCaptionOriginalWight.Text = ((XmlElement)nodes1[0]).GetAttribute("c_w");
-                        TCaptionOriginalHeight.Text = ((XmlElement)nodes1[0]).GetAttribute("c_h");
+                        TPictureOriginalWidth.Text = ((XmlElement)areaNode[0]).GetAttribute("p_w");
+                        TPictureOriginalHeight.Text = ((XmlElement)areaNode[0]).GetAttribute("p_h");
+                        TVideoOriginalWidth.Text = ((XmlElement)areaNode[0]).GetAttribute("v_w");
+                        TVideoOriginalHeight.Text = ((XmlElement)areaNode[0]).GetAttribute("v_h");
+                        TMusicOriginalWidth.Text = ((XmlElement)areaNode[0]).GetAttribute("m_w");
+                        TMusicOriginalHeight.Text = ((XmlElement)areaNode[0]).GetAttribute("m_h");
+                        TCaptionOriginalWight.Text = ((XmlElement)areaNode[0]).GetAttribute("c_w");
+                        TCaptionOriginalHeight.Text = ((XmlElement)areaNode[0]).GetAttribute("c_h");
                     }
                     catch (Exception)
                     {
@@ -91,19 +91,19 @@ namespace SplitScreenTool
 
                 // The attribute names repeat those under "area". Only the element name tells the
                 // two groups apart.
-                XmlNodeList nodes2 = rootNode.GetElementsByTagName("min_area");
-                if (nodes2 != null && nodes2.Count > 0)
+                XmlNodeList minAreaNode = rootNode.GetElementsByTagName("min_area");
+                if (minAreaNode != null && minAreaNode.Count > 0)
                 {
                     try
                     {
-                        TPictureMinWidth.Text = ((XmlElement)nodes2[0]).GetAttribute("p_w");
-                        TPictureMinHeight.Text = ((XmlElement)nodes2[0]).GetAttribute("p_h");
-                        TVideoMinWidth.Text = ((XmlElement)nodes2[0]).GetAttribute("v_w");
-                        TVideoMinHeight.Text = ((XmlElement)nodes2[0]).GetAttribute("v_h");
-                        TMusicMinWidth.Text = ((XmlElement)nodes2[0]).GetAttribute("m_w");
-                        TMusicMinHeight.Text = ((XmlElement)nodes2[0]).GetAttribute("m_h");
-                        TCaptionMinWidth.Text = ((XmlElement)nodes2[0]).GetAttribute("c_w");
-                        TCaptionMinHeight.Text = ((XmlElement)nodes2[0]).GetAttribute("c_h");
+                        TPictureMinWidth.Text = ((XmlElement)minAreaNode[0]).GetAttribute("p_w");
+                        TPictureMinHeight.Text = ((XmlElement)minAreaNode[0]).GetAttribute("p_h");
+                        TVideoMinWidth.Text = ((XmlElement)minAreaNode[0]).GetAttribute("v_w");
+                        TVideoMinHeight.Text = ((XmlElement)minAreaNode[0]).GetAttribute("v_h");
+                        TMusicMinWidth.Text = ((XmlElement)minAreaNode[0]).GetAttribute("m_w");
+                        TMusicMinHeight.Text = ((XmlElement)minAreaNode[0]).GetAttribute("m_h");
+                        TCaptionMinWidth.Text = ((XmlElement)minAreaNode[0]).GetAttribute("c_w");
+                        TCaptionMinHeight.Text = ((XmlElement)minAreaNode[0]).GetAttribute("c_h");
                     }
                     catch (Exception)
                     {
@@ -117,15 +117,15 @@ namespace SplitScreenTool
 
                 // The element names and attribute names must match the ones BtnSave_Click writes,
                 // or a saved file will load as defaults.
-                XmlNodeList nodes3 = rootNode.GetElementsByTagName("step");
-                if (nodes3 != null && nodes3.Count > 0)
+                XmlNodeList stepNode = rootNode.GetElementsByTagName("step");
+                if (stepNode != null && stepNode.Count > 0)
                 {
                     try
                     {
-                        TStepWidth.Text = ((XmlElement)nodes3[0]).GetAttribute("width");
-                        TStepHeight.Text = ((XmlElement)nodes3[0]).GetAttribute("height");
-                        TStepControlWidth.Text = ((XmlElement)nodes3[0]).GetAttribute("control_width");
-                        TStepControlHeight.Text = ((XmlElement)nodes3[0]).GetAttribute("control_height");
+                        TStepWidth.Text = ((XmlElement)stepNode[0]).GetAttribute("width");
+                        TStepHeight.Text = ((XmlElement)stepNode[0]).GetAttribute("height");
+                        TStepControlWidth.Text = ((XmlElement)stepNode[0]).GetAttribute("control_width");
+                        TStepControlHeight.Text = ((XmlElement)stepNode[0]).GetAttribute("control_height");
                     }
                     catch (Exception)
                     {
