@@ -160,7 +160,7 @@ namespace SplitScreenTool
         /// with media rows, named by the area's id. Relative paths become full paths under the
         /// file's folder. A file that can't be read gives empty lists.
         /// </summary>
-        public static void ReadePlaylist(string fileName, out string width, out string height, out List<ListModel> lists, out List<ProgramModel> programs, out List<MediaModel> medias, out List<DataTable> clipTables)
+        public static void ReadPlaylist(string fileName, out string width, out string height, out List<ListModel> lists, out List<ProgramModel> programs, out List<MediaModel> medias, out List<DataTable> clipTables)
         {
             width = null;
             height = null;

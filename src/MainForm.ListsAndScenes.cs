@@ -51,14 +51,14 @@ namespace SplitScreenTool
                 initWeekItems();
                 // Must run after the mode index is set. Changing the index rebuilds the checklist
                 // with nothing checked, which would wipe these checks.
-                setCkeckState(lm.Week);
+                setCheckState(lm.Week);
             }
             else if (!string.IsNullOrEmpty(lm.Month))
             {
                 ComPlayModel.SelectedIndex = 3;
                 CklModelValue.Properties.Items.Clear();
                 initMonthItems();
-                setCkeckState(lm.Month);
+                setCheckState(lm.Month);
             }
 
             //时间
@@ -86,7 +86,7 @@ namespace SplitScreenTool
         /// 设置复选框的选中状态
         /// </summary>
         /// <param name="value"></param>
-        private void setCkeckState(string value)
+        private void setCheckState(string value)
         {
             // The value is 1-based item numbers, so "1,3,5" checks items 0, 2 and 4. Entries that
             // are not numbers, and numbers outside the item range, are ignored by the catch. A

@@ -186,7 +186,7 @@ namespace SplitScreenTool
                 string height = null;
                 // The program, media and clip lists are overwritten by the read itself, even when
                 // a check below then rejects the file.
-                CreateXmlFile.ReadePlaylist(openFileClass.FileName, out width, out height, out lstListModel, out mProgramList, out mMediaList, out mClipsDataTableList);
+                CreateXmlFile.ReadPlaylist(openFileClass.FileName, out width, out height, out lstListModel, out mProgramList, out mMediaList, out mClipsDataTableList);
 
 
                 // The parts are checked in order, and only the first missing one is reported.

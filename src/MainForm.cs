@@ -44,14 +44,14 @@ namespace SplitScreenTool
 
         private BackgroundWorker copyWorker = new BackgroundWorker();
         private int mPercentValue = 0;
-        private List<string> mCopyFils = null;
+        private List<string> mCopyFiles = null;
         private void initCopyFile() 
         {
             this.PNMessage.Visible = false;
             this.copyWorker.WorkerReportsProgress = true;
             this.copyWorker.WorkerSupportsCancellation = true;
             this.copyWorker.DoWork += new DoWorkEventHandler(this.DoWork);
-            this.copyWorker.ProgressChanged += new ProgressChangedEventHandler(this.ProgessChanged);
+            this.copyWorker.ProgressChanged += new ProgressChangedEventHandler(this.ProgressChanged);
             this.copyWorker.RunWorkerCompleted += new RunWorkerCompletedEventHandler(this.CompleteWork);
         }
 
@@ -59,7 +59,7 @@ namespace SplitScreenTool
         {
             // With no clip tables, nothing is copied and the worker is not started.
             if (this.mClipsDataTableList == null || this.mClipsDataTableList.Count < 1) return;
-            this.mCopyFils = new List<string>();
+            this.mCopyFiles = new List<string>();
             foreach (DataTable dataTable in this.mClipsDataTableList)
             {
                 foreach (DataRow row in dataTable.Rows)
@@ -71,10 +71,10 @@ namespace SplitScreenTool
                     // TrimEnd strips trailing white space. Rows whose path is
                     // DBNull or "-1" are left out, so they are neither copied nor counted in the
                     // progress maximum.
-                    this.mCopyFils.Add(row["path"].ToString().TrimEnd());
+                    this.mCopyFiles.Add(row["path"].ToString().TrimEnd());
                 }
             }
-            CreateXmlFile.SetTargetNames(this.mCopyFils);
+            CreateXmlFile.SetTargetNames(this.mCopyFiles);
             if (!Directory.Exists(Common.mPlayListPath))
             {
                 Directory.CreateDirectory(Common.mPlayListPath);
@@ -99,24 +99,24 @@ namespace SplitScreenTool
                     logoFile.CopyTo(logoTargetFile, true);
                 }
             }
-            // This must be set before RunWorkerAsync, because ProgessChanged divides by
+            // This must be set before RunWorkerAsync, because ProgressChanged divides by
             // mPercentValue and CompleteWork resets it to 0.
-            this.mPercentValue = this.mCopyFils.Count;
+            this.mPercentValue = this.mCopyFiles.Count;
             this.PNMessage.Visible = true;
             // The worker reports the file index, not a percentage, so the bar's maximum is the
             // file count. With 40 files, index 25 puts the bar at 26 of 40.
-            this.progressBar1.Maximum = this.mCopyFils.Count;
+            this.progressBar1.Maximum = this.mCopyFiles.Count;
             this.copyWorker.RunWorkerAsync(); 
         }
         /// <summary>
-        /// This runs on the worker thread. ProcessProgress reads mCopyFils, which must stay
+        /// This runs on the worker thread. ProcessProgress reads mCopyFiles, which must stay
         /// unchanged until CompleteWork nulls it on the UI thread.
         /// </summary>
         public void DoWork(object sender, DoWorkEventArgs e) 
         {
             e.Result = this.ProcessProgress(this.copyWorker, e);
         }
-        public void ProgessChanged(object sender, ProgressChangedEventArgs e) 
+        public void ProgressChanged(object sender, ProgressChangedEventArgs e) 
         {
             // The index is 0-based, so the last file fills the bar and gives 100%.
             this.progressBar1.Value = e.ProgressPercentage + 1;
@@ -125,9 +125,9 @@ namespace SplitScreenTool
         }
         public void CompleteWork(object sender, RunWorkerCompletedEventArgs e) 
         {
-            // Clearing mCopyFils and mPercentValue here means the next StartCopy rebuilds both.
+            // Clearing mCopyFiles and mPercentValue here means the next StartCopy rebuilds both.
             // This runs on the UI thread.
-            this.mCopyFils = null;
+            this.mCopyFiles = null;
             mPercentValue = 0;
             SetEnable(true);
             this.PNMessage.Visible = false;
@@ -155,7 +155,7 @@ namespace SplitScreenTool
 
         private int ProcessProgress(object sender, DoWorkEventArgs e) 
         {
-            for (int i = 0; i < this.mCopyFils.Count; i++)
+            for (int i = 0; i < this.mCopyFiles.Count; i++)
             {
                 // Cancellation is checked before each file, so a file already being copied is
                 // finished first.
@@ -164,7 +164,7 @@ namespace SplitScreenTool
                     e.Cancel = true;
                     return -1;
                 }
-                FileInfo file = new FileInfo(this.mCopyFils[i]);
+                FileInfo file = new FileInfo(this.mCopyFiles[i]);
                 // Progress is reported for every index, copied or not, so the bar still advances
                 // past missing files and files already in place.
                 if (file.Exists)
@@ -172,7 +172,7 @@ namespace SplitScreenTool
                     string targetFile = GetTargetFile(file);
                     // The copy is skipped when the source already sits at its target, since
                     // copying a file onto itself throws.
-                    if (!targetFile.Equals(this.mCopyFils[i]))
+                    if (!targetFile.Equals(this.mCopyFiles[i]))
                     {
                         file.CopyTo(targetFile, true);
                         this.copyWorker.ReportProgress(i);

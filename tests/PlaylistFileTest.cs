@@ -178,21 +178,21 @@ namespace SplitScreenTool.Tests
                 Common.mOverSameFile = true;
                 Common.mPortFile = true;
             }
-            CreateXmlFile.ReadePlaylist(file, out _, out _, out var readLists, out _, out _, out var readClips);
+            CreateXmlFile.ReadPlaylist(file, out _, out _, out var readLists, out _, out _, out var readClips);
             Assert.Equal("L1", readLists[0].DisplayName);
             Assert.Equal(Path.Combine(Folder, "media", "a.jpg"), readClips[0].Rows[0]["path"]);
 
             // Without save the preview's file keeps the source paths.
             Assert.Equal("OK", CreateXmlFile.CreatePlaylist("1920", "1080", lists, scenes, areas, clips, false));
-            CreateXmlFile.ReadePlaylist(Common.TEMP_XML_FILE_PATH, out _, out _, out _, out _, out _, out readClips);
+            CreateXmlFile.ReadPlaylist(Common.TEMP_XML_FILE_PATH, out _, out _, out _, out _, out _, out readClips);
             Assert.Equal("/media/a.jpg", readClips[0].Rows[0]["path"]);
 
             // A file with lists and scenes but no areas gives no areas; a file that is no playlist gives nothing.
             CreateXmlFile.CreatePlaylist("1920", "1080", lists, scenes, new List<MediaModel>(), clips, true);
-            CreateXmlFile.ReadePlaylist(file, out _, out _, out readLists, out var readScenes, out var readAreas, out _);
+            CreateXmlFile.ReadPlaylist(file, out _, out _, out readLists, out var readScenes, out var readAreas, out _);
             Assert.Equal(new[] { 1, 1, 0 }, new[] { readLists.Count, readScenes.Count, readAreas.Count });
             File.WriteAllText(file, "no xml");
-            CreateXmlFile.ReadePlaylist(file, out _, out _, out readLists, out _, out _, out _);
+            CreateXmlFile.ReadPlaylist(file, out _, out _, out readLists, out _, out _, out _);
             Assert.Empty(readLists);
         }
     }

@@ -31,7 +31,7 @@ namespace SplitScreenTool.forms
             string height;
             List<ListModel> lists;
             List<ProgramModel> programs;
-            CreateXmlFile.ReadePlaylist(Common.TEMP_XML_FILE_PATH, out width, out height, out lists, out programs, out mMediaList, out mClipsDataTableList);
+            CreateXmlFile.ReadPlaylist(Common.TEMP_XML_FILE_PATH, out width, out height, out lists, out programs, out mMediaList, out mClipsDataTableList);
             int.TryParse(width, out mWidth);
             int.TryParse(height, out mHeight);
             CBProgram.Items.AddRange(programs.ToArray());
