@@ -101,8 +101,8 @@ namespace SplitScreenTool
                             //改变控件的状态
                             SetEnable(false);
                             StartCopy();
-                            String result2 = CreateXmlFile.CreatePlaylist(TWidth.Text.TrimEnd(), THeight.Text.TrimEnd(), lstListModel, mProgramList, mMediaList, mClipsDataTableList, save);
-                            if (string.IsNullOrEmpty(result2) || !result2.Equals("OK"))
+                            String createResult = CreateXmlFile.CreatePlaylist(TWidth.Text.TrimEnd(), THeight.Text.TrimEnd(), lstListModel, mProgramList, mMediaList, mClipsDataTableList, save);
+                            if (string.IsNullOrEmpty(createResult) || !createResult.Equals("OK"))
                             {
                                 if (Common.mIsEnglish)
                                 {
@@ -120,10 +120,10 @@ namespace SplitScreenTool
                     {
                         // Preview generates without asking for a folder. A failure is shown and
                         // the preview does not open.
-                        string _result = CreateXmlFile.CreatePlaylist(TWidth.Text.TrimEnd(), THeight.Text.TrimEnd(), lstListModel, mProgramList, mMediaList, mClipsDataTableList, save);
-                        if (!_result.Equals("OK"))
+                        string createResult = CreateXmlFile.CreatePlaylist(TWidth.Text.TrimEnd(), THeight.Text.TrimEnd(), lstListModel, mProgramList, mMediaList, mClipsDataTableList, save);
+                        if (!createResult.Equals("OK"))
                         {
-                            MessageBox.Show(_result, "error", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+                            MessageBox.Show(createResult, "error", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                             return false;
                         }
                     }
