@@ -40,8 +40,8 @@ namespace SplitScreenTool
         private void MyMouseDown(object sender, System.Windows.Forms.MouseEventArgs e)
         {
             // mMouseDownPoint keeps the press point for the whole gesture, while mLastMousePoint
-            // starts there and follows the mouse. Setting mDragControl first stops the coordinate text boxes' change handlers
-            // from acting while the selection rewrites them.
+            // starts there and follows the mouse. Setting mDragControl first stops the coordinate
+            // text boxes' change handlers from acting while the selection rewrites them.
             this.mDragControl = true;
             mMouseDownPoint.X = e.X;
             mMouseDownPoint.Y = e.Y;
@@ -310,8 +310,8 @@ namespace SplitScreenTool
                 {
                     case EnumMousePointPosition.MouseDrag://移动控件
                         // Mouse coordinates are relative to the control, so after each move the
-                        // mouse sits at its press point again. That makes e - mMouseDownPoint the step since the
-                        // last event, not the distance since the press.
+                        // mouse sits at its press point again. That makes e - mMouseDownPoint the
+                        // step since the last event, not the distance since the press.
                         control.Left = control.Left + e.X - mMouseDownPoint.X;
                         control.Top = control.Top + e.Y - mMouseDownPoint.Y;
                         break;
@@ -377,9 +377,10 @@ namespace SplitScreenTool
                         {
                             break;
                         }
-                        // Moving the top edge moves the origin with the mouse, so e.Y - mMouseDownPoint.Y is
-                        // already the per-event step, as in a drag. The height changes by the
-                        // opposite amount so the bottom edge stays where it was.
+                        // Moving the top edge moves the origin with the mouse, so
+                        // e.Y - mMouseDownPoint.Y is already the per-event step, as in a drag. The
+                        // height changes by the opposite amount so the bottom edge stays where it
+                        // was.
                         control.Top = control.Top + (e.Y - mMouseDownPoint.Y);
                         control.Height = control.Height - (e.Y - mMouseDownPoint.Y);
                         if (control.Top < 0)
